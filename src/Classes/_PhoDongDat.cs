@@ -1,0 +1,17 @@
+using System;
+
+namespace Load
+{
+    [Serializable]
+    public class PhoDongDat
+    {
+        public double T { get; set; }
+        public double S { get; set; }
+        public PhoDongDat() { }
+        public PhoDongDat(double T, double S)
+        {
+            this.T = T;
+            this.S = S;
+        }
+    }
+}
