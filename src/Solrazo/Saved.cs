@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Helper.Ado;
-using System.Windows.Forms;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 

@@ -1,7 +1,5 @@
-using Load.Ado;
 using System;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace Load
 {
@@ -116,6 +114,10 @@ namespace Load
 
         private void frmMain_Load(object sender, EventArgs e)
         {
+            FileFactory.CreateFile(DataThongTinCongTrinh.PathThongTinConhTrinh, new ThongTinCongTrinh());
+            FileFactory.CreateFile(DataThongTinCongTrinh.PathGiaiPhapKetCau, new GiaiPhapKetCau());
+            FileFactory.CreateFile(DataThongTinCongTrinh.PathVatLieuSuDung, new VatLieuSuDung());
+            FileFactory.CreateFile(DataThongTinCongTrinh.PathTieuChuanApDung, new TieuChuanApDung());
             DataThongTinCongTrinh.ThongTinCongTrinh = FileFactory.Open(new ThongTinCongTrinh(), DataThongTinCongTrinh.PathThongTinConhTrinh);
             DataThongTinCongTrinh.GiaiPhapKetCau = FileFactory.Open(new GiaiPhapKetCau(), DataThongTinCongTrinh.PathGiaiPhapKetCau);
             DataThongTinCongTrinh.VatLieuSuDung = FileFactory.Open(new VatLieuSuDung(), DataThongTinCongTrinh.PathVatLieuSuDung);
