@@ -49,5 +49,21 @@ namespace Load
         };
 
         #endregion
+
+        #region Hoạt tải
+
+        public static List<Column> colHoatTai = new List<Column>()
+        {
+            new Column("MaHT", "Mã", 50, true, false),
+            new Column("STT", "STT", 40, true),
+            new Column("PhongChucNang", "Phòng chức năng", 250),
+            new Column("MucTieuChuan", "Mục TCVN 2737", 60, true, false),
+            new Column("TaiTrongTieuChuanDaiHan", "Tải tiêu chuẩn\nphần dài hạn\n(daN/m2)", 90),
+            new Column("TaiTrongTieuChuanToanPhan", "Tải tiêu chuẩn\ntoàn phần\n(daN/m2)", 90),
+            new Column("HeSoVuotTai", "Hệ số vượt tải", 70),
+            new Column("TaiTrongTinhToan", "Tải tính toán\n(daN/m2)", 90, true),
+        };
+
+        #endregion
     }
 }

@@ -1,6 +1,3 @@
-using BimSoft;
-using BimSoft.MyEditor;
-using BimSoft.MyMath;
 using System.Collections.Generic;
 
 namespace Load
