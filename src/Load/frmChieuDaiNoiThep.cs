@@ -127,7 +127,7 @@ namespace Load
             double p1 = Eta1 * Eta2 * Rbt;
             double lo1 = 0.25 * Rs / p1;
             double result1 = ampha * lo1;
-            double result11 = ((double)Math.Max(lo1, result1)).LamTronDenSoThapPhanThu_i(2);
+            double result11 = result1.LamTronDenSoThapPhanThu_i(2);
             txtCuongDoBamDinh.Text = p1.LamTronDenSoThapPhanThu_i(2).ToString();
             txtChieuDaiNeoCoSo.Text = lo1.LamTronDenSoThapPhanThu_i(2).ToString() + "D";
             txtChieuDaiNoiTTYC.Text = result1.LamTronDenSoThapPhanThu_i(2).ToString() + "D";
@@ -249,7 +249,6 @@ namespace Load
                     int rowIndex = 1;
                     double width = 12;
 
-                    ExcelPackage.LicenseContext = LicenseContext.NonCommercial;
 
                     //Tạo file excel
                     using (ExcelPackage p = new ExcelPackage())

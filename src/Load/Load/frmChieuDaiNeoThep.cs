@@ -89,7 +89,7 @@ namespace Load
             double Rboud = eta1 * eta2 * Rbt;
             double lanlon = (0.25 * Rs) / Rboud;
             double lannhohon = amphan * lanlon;
-            double langiai = Math.Max(lanlon, lannhohon).LamTronDenSoThapPhanThu_i(2);
+            double langiai = lannhohon.LamTronDenSoThapPhanThu_i(2);
 
 
             txtCuongDoBamDinh.Text = Rboud.LamTronDenSoThapPhanThu_i(2).ToString();
@@ -186,7 +186,6 @@ namespace Load
                 {
                     int iRow = 1;
                     double width = 12;
-                    ExcelPackage.LicenseContext = LicenseContext.NonCommercial;
                     using (ExcelPackage excel = new ExcelPackage())
                     {
                         MessageBox.Show("Quá trình xuất excel có thể mất chút thời gian, bạn vui lòng chờ đến khi có thông báo hoàn thành !", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);

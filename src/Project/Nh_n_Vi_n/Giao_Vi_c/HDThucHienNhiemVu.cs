@@ -1,4 +1,3 @@
-using BIMSoftLib;
 using System;
 using System.Windows.Forms;
 
@@ -112,11 +111,11 @@ namespace Load
             double.TryParse(txtGT1.Text, out GT1);
             double.TryParse(txtGT2.Text, out GT2);
             lamtron = (int)numLamTron.Value;
-            if (x >= X2)
+            if ((x - X2) * (X1 - X2) <= 0)
             {
                 kq = GT2;
             }
-            else if (x <= X1)
+            else if ((x - X1) * (X2 - X1) <= 0)
             {
                 kq = GT1;
             }
