@@ -71,7 +71,7 @@ namespace Load
             this.groupBox2.Size = new System.Drawing.Size(350, 460);
             this.groupBox2.TabIndex = 1;
             this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Đường kính (mm), diện tích (cm2), khối lượng (kg/m)";
+            this.groupBox2.Text = "Đường kính thép (mm, cm2, kg/m)";
             // 
             // gridDuongKinhThep
             // 
