@@ -298,7 +298,7 @@ namespace Load
                     {
                         if (drSectionAssignments.GetString(3) == "Beam")
                         {
-                            FrameSectionAssignments Assignments = new FrameSectionAssignments();
+                            FrameAssignmentsSummary Assignments = new FrameAssignmentsSummary();
                             Assignments.Tang = drSectionAssignments["Story"].ToString();
                             Assignments.PhanTu = drSectionAssignments["Label"].ToString();
                             Assignments.TietDien = drSectionAssignments["Analysis Section"].ToString();
@@ -421,7 +421,7 @@ namespace Load
                             {
                                 if (drSectionAssignments.GetString(3) == "Beam")
                                 {
-                                    FrameSectionAssignments Assignments = new FrameSectionAssignments();
+                                    FrameAssignmentsSummary Assignments = new FrameAssignmentsSummary();
                                     Assignments.Tang = drSectionAssignments["Story"].ToString();
                                     Assignments.PhanTu = drSectionAssignments["Label"].ToString();
                                     Assignments.TietDien = drSectionAssignments["Analysis Section"].ToString();
@@ -522,7 +522,7 @@ namespace Load
                             DataThepDam.lstFrameSectionAssignments.Clear();
                             while (drSectionAssignments.Read())
                             {
-                                FrameSectionAssignments Assignments = new FrameSectionAssignments();
+                                FrameAssignmentsSummary Assignments = new FrameAssignmentsSummary();
                                 Assignments.Tang = drSectionAssignments.GetString(0);
                                 Assignments.PhanTu = drSectionAssignments.GetString(1);
                                 Assignments.TietDien = drSectionAssignments.GetString(7);
@@ -645,7 +645,7 @@ namespace Load
                         {
                             if (drSectionAssignments["Type"].ToString() == "Beam")
                             {
-                                FrameSectionAssignments Assignments = new FrameSectionAssignments();
+                                FrameAssignmentsSummary Assignments = new FrameAssignmentsSummary();
                                 Assignments.Tang = drSectionAssignments["Story"].ToString();
                                 Assignments.PhanTu = drSectionAssignments["Label"].ToString();
                                 Assignments.TietDien = drSectionAssignments["AnalysisSect"].ToString();

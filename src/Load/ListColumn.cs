@@ -65,5 +65,118 @@ namespace Load
         };
 
         #endregion
+
+        #region Thép dầm, thép cột
+
+        public static List<Column> colThepDam = new List<Column>()
+        {
+            new Column("Tang", "Tầng", 60, true),
+            new Column("TenDam", "Tên dầm", 60, true),
+            new Column("PhanTu", "Phần tử", 60, true),
+            new Column("B", "B\n(mm)", 50, true),
+            new Column("H", "H\n(mm)", 50, true),
+            new Column("ViTri", "Vị trí", 50, true),
+            new Column("ToHop", "Tổ hợp", 80, true),
+            new Column("M", "M\n(T.m)", 60, true),
+            new Column("Q", "Q\n(T)", 60, true),
+            new Column("AmPhaM", "αm", 50, true),
+            new Column("Xi", "ξ", 50, true),
+            new Column("XiBeHonXiR", "ξ ≤ ξR", 60, true),
+            new Column("a", "a\n(mm)", 50, true),
+            new Column("Att", "Att\n(mm2)", 60, true),
+            new Column("n1", "n1", 40),
+            new Column("D1", "Φ1", 40),
+            new Column("n2", "n2", 40),
+            new Column("D2", "Φ2", 40),
+            new Column("n3", "n3\n(lớp 2)", 45),
+            new Column("D3", "Φ3\n(lớp 2)", 45),
+            new Column("Atk", "Atk\n(mm2)", 60, true),
+            new Column("HamLuongCotThep", "μ\n(%)", 50, true),
+            new Column("CheckThepDoc", "Kiểm tra\nthép dọc", 70, true),
+            new Column("n1dai", "n đai 1", 45),
+            new Column("D1dai", "Φ đai 1", 45),
+            new Column("n2dai", "n đai 2", 45),
+            new Column("D2dai", "Φ đai 2", 45),
+            new Column("Schon", "s chọn\n(mm)", 50),
+            new Column("Sct", "s cấu tạo\n(mm)", 60, true),
+            new Column("Qbt", "0.3Rb.b.h0\n(T)", 70, true),
+            new Column("QbQsw", "Qb + Qsw\n(T)", 70, true),
+            new Column("KhaNangChiuCatBeTong", "Q ≤ 0.3Rb.b.h0", 80, true),
+            new Column("TietDienNghiengChiuCat", "Q ≤ Qb + Qsw", 80, true),
+            new Column("DieuKienCauTao", "Cấu tạo\nthép đai", 70, true),
+            new Column("CheckThepDai", "Kiểm tra\nthép đai", 70, true),
+        };
+
+        public static List<Column> colPhanTu = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Name", "Phần tử", 70, true),
+            new Column("Tang", "Tầng", 70, true),
+            new Column("TenDam", "Tên dầm", 70, true, false),
+        };
+
+        public static List<Column> colPhanTuCuaDam = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Name", "Phần tử", 70, true),
+            new Column("Tang", "Tầng", 70, true, false),
+            new Column("TenDam", "Tên dầm", 70, true),
+        };
+
+        public static List<Column> colTenDam = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Name", "Tên dầm", 110, true),
+            new Column("Tang", "Tầng", 70, true, false),
+        };
+
+        public static List<Column> colThepCot = new List<Column>()
+        {
+            new Column("Tang", "Tầng", 60, true),
+            new Column("TenCot", "Tên cột", 60, true),
+            new Column("PhanTu", "Phần tử", 60, true),
+            new Column("Cx", "Cx\n(mm)", 50, true),
+            new Column("Cy", "Cy\n(mm)", 50, true),
+            new Column("Lox", "Lox\n(m)", 50),
+            new Column("Loy", "Loy\n(m)", 50),
+            new Column("ViTri", "Vị trí\n(m)", 50, true),
+            new Column("ToHop", "Tổ hợp", 80, true),
+            new Column("N", "N\n(T)", 60, true),
+            new Column("Mx", "Mx\n(T.m)", 60, true),
+            new Column("My", "My\n(T.m)", 60, true),
+            new Column("CxChiaCy", "0.5 ≤ Cx/Cy ≤ 2", 80, true),
+            new Column("Att", "Att\n(mm2)", 60, true),
+            new Column("n1", "n", 40),
+            new Column("D1", "Φ", 40),
+            new Column("Atk", "Atk\n(mm2)", 60, true),
+            new Column("HamLuongCotThep", "μ\n(%)", 50, true),
+            new Column("a", "a\n(mm)", 50, true),
+            new Column("Test", "Kiểm tra", 70, true),
+        };
+
+        public static List<Column> colPhanTuCot = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Name", "Phần tử", 70, true),
+            new Column("Tang", "Tầng", 70, true, false),
+            new Column("TenCot", "Tên cột", 70, true, false),
+        };
+
+        public static List<Column> colPhanTuCuaCot = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Name", "Phần tử", 70, true),
+            new Column("Tang", "Tầng", 70, true, false),
+            new Column("TenCot", "Tên cột", 70, true),
+        };
+
+        // Dùng cả cho bảng tên móng (frmThemMongDon): chỉ ID và Name.
+        public static List<Column> colTenCot = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Name", "Tên", 110, true),
+        };
+
+        #endregion
     }
 }

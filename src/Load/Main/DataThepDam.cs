@@ -1,4 +1,3 @@
-using BIMSoftLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +15,7 @@ namespace Load
         public static List<string> lstTang = new List<string>();
         public static List<PhanTu> lstPhanTu = new List<PhanTu>();
         public static BindingList<TenDam> lstTenDam = new BindingList<TenDam>();
-        public static List<FrameSectionAssignments> lstFrameSectionAssignments = new List<FrameSectionAssignments>();
+        public static List<FrameAssignmentsSummary> lstFrameSectionAssignments = new List<FrameAssignmentsSummary>();
         public static List<FrameSectionProperties> lstFrameSectionProperties = new List<FrameSectionProperties>();
         public static double HamLuongCotThepMin = 0.1;
         public static double HamLuongCotThepMax = 0.1;

@@ -1,7 +1,3 @@
-using BIMSoftLib;
-using BIMSoftLib.DataBase;
-using BIMSoftLib.TCVN;
-using BIMSoftLib.WPF;
 using Load.Properties;
 using System;
 using System.Collections.Generic;
