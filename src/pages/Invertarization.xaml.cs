@@ -17,8 +17,10 @@ namespace Load.Pages
 
         private void Invertarization_OnLoaded(object sender, RoutedEventArgs e)
         {
-            dataCab.ItemsSource = Cabinet().DefaultView;
-            dataPredmet.ItemsSource = Predmet((int)Cabinet().Rows[0][0]).DefaultView;
+            DataTable cabinet = Cabinet();
+            dataCab.ItemsSource = cabinet.DefaultView;
+            if (cabinet.Rows.Count > 0)
+                dataPredmet.ItemsSource = Predmet((int)cabinet.Rows[0][0]).DefaultView;
         }
 
         DataTable Cabinet()
@@ -75,6 +77,12 @@ namespace Load.Pages
             dataTable.Load(reader);
             reader.Close();
             dataCab.ItemsSource = dataTable.DefaultView;
+        }
+
+        private void Otchet(DataTable predmets, DataRowView cabinet)
+        {
+            Otchet_za_Month.Print($"Инвентаризация: кабинет {cabinet["number_cab"]} {cabinet["name"]}, {cabinet["teacher"]}", predmets,
+                new[] { "name", "kolvo", "number", "date_vipuska" }, new[] { "Наименование", "Кол-во", "Номер", "Дата выпуска" });
         }
     }
 }

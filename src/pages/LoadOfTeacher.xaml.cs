@@ -177,5 +177,12 @@ namespace Load.Pages
             }
            
         }
+
+        private void OtchetPrint(DataTable load)
+        {
+            Otchet_za_Month.Print("Нагрузка преподавателя " + TeacherInf.inf.Rows[0]["FIO"], load,
+                new[] { "disc", "groupa", "type1", "charact", "first_semestr", "second_semestr", "exam1", "exam2", "groups1", "groups2", "projects1", "projects2", "proverka1", "proverka2", "lesson1", "lesson2", "itogo" },
+                new[] { "Дисциплина", "Группа", "Вид", "Характер", "1 сем.", "2 сем.", "Экз. 1", "Экз. 2", "Групп 1", "Групп 2", "Проекты 1", "Проекты 2", "Проверка 1", "Проверка 2", "Занятия 1", "Занятия 2", "Итого" });
+        }
     }
 }

@@ -28,5 +28,10 @@ namespace Load.Pages
             if (otchetMonth.SelectedItem != null & otchetYear.SelectedItem != null)
                 Otchet_za_Month.PrintMonth(Convert.ToInt32(otchetMonth.Text), Convert.ToInt32(otchetYear.Text));
         }
+
+        private void OtchetCloses_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Content = null;
+        }
     }
 }

@@ -75,5 +75,12 @@ namespace Load.Pages
         {
             Close();
         }
+
+        private void Print(DataTable pos)
+        {
+            string[] days = Enumerable.Range(1, 31).Select(i => i.ToString()).ToArray();
+            Otchet_za_Month.Print($"Посещаемость: группа {Group.Text}, {Month.Text}.{Year.Text}", pos,
+                new[] { "FIO" }.Concat(days.Select(d => "P" + d)).ToArray(), new[] { "ФИО" }.Concat(days).ToArray());
+        }
     }
 }

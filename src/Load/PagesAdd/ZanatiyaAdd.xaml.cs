@@ -187,9 +187,7 @@ namespace Load.PagesAdd
                 else
                 {
                     command = new MySqlCommand(
-                        "UPDATE zanatiya SET `month` = @month, `year` = @year, `disciplina` = '" +
-                        Select(discID).Rows[0]["disc_id"] + "', `gruppa` = '" + Select(discID).Rows[0]["gruppa_id"] + "', `type` = '" +
-                        Select(discID).Rows[0]["type_id"] + "', `character` = '" + Select(discID).Rows[0]["character_id"] + "'," +
+                        "UPDATE zanatiya SET `month` = @month, `year` = @year," +
                         $" `teacher` = '{id_teacher}', P1 = '{Cheack(P1.Text)}', P2 = '{Cheack(P2.Text)}', P3 = '{Cheack(P3.Text)}', P4 = '{Cheack(P4.Text)}'," +
                         $" P5 = '{Cheack(P5.Text)}', P6 = '{Cheack(P6.Text)}', P7 = '{Cheack(P7.Text)}', P8 = '{Cheack(P8.Text)}', P9 = '{Cheack(P9.Text)}'," +
                         $" P10 = '{Cheack(P10.Text)}', P11 = '{Cheack(P11.Text)}', P12 = '{Cheack(P12.Text)}', P13 = '{Cheack(P13.Text)}'," +
@@ -212,6 +210,11 @@ namespace Load.PagesAdd
                 MessageBox.Show(exception.Message);
             }
             
+        }
+
+        private void Close_OnClick(object sender, RoutedEventArgs e)
+        {
+            Close();
         }
 
         private void Cancel_OnClick(object sender, RoutedEventArgs e)

@@ -124,7 +124,7 @@ namespace Load.Pages
                 if (Month.SelectedItem != null)
                     dataVed.ItemsSource =  Dat(Convert.ToInt16(Month.Text)).DefaultView;
                 else
-                    dataVed.ItemsSource = Dat(Convert.ToInt16(Month.Text)).DefaultView;
+                    dataVed.ItemsSource = Dat(0).DefaultView;
             }
             catch (Exception exception)
             {
@@ -281,7 +281,8 @@ namespace Load.Pages
                 year_Copy = CopyText.Text;
                 CopyText.Text = "0";
                 JustTextCopy.Text = "Введите месяц копирования";
-                MySqlCommand command =new MySqlCommand("select * from zanatiya where month = @month and year = @year", DB.connection);
+                MySqlCommand command =new MySqlCommand("select * from zanatiya where month = @month and year = @year and teacher = @teacher", DB.connection);
+                command.Parameters.AddWithValue("@teacher", TeacherInf.inf.Rows[0][0]);
                 command.Parameters.AddWithValue("@month", month_Copy);
                 command.Parameters.AddWithValue("@year", year_Copy);
                 MySqlDataReader reader = command.ExecuteReader();
@@ -395,7 +396,7 @@ namespace Load.Pages
             {
                 Otchet_za_Month.PrintYear((int) TeacherInf.inf.Rows[0][0]);
             }
-            else
+            else if (otchetMonth.SelectedItem != null & otchetYear.SelectedItem != null)
             {
                 Otchet_za_Month.PrintMonth(Convert.ToInt32(otchetMonth.Text), Convert.ToInt32(otchetYear.Text));
             }
@@ -405,6 +406,12 @@ namespace Load.Pages
         {
             Main.IsEnabled = false;
             Grid3.Visibility = Visibility.Visible;
+        }
+
+        private void GroupOthet(DataTable zan, string groupName)
+        {
+            Otchet_za_Month.Print("Отчёт по группе " + groupName, zan,
+                new[] { "month", "year", "disc", "types", "charact", "itogo" }, new[] { "Месяц", "Год", "Дисциплина", "Вид", "Характер", "Итого" });
         }
     }
 }
