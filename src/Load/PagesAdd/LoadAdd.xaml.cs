@@ -42,30 +42,19 @@ namespace Load.PagesAdd
 
                 if (SaveText.Text == "Сохранить")
                     command = new MySqlCommand("INSERT INTO load_teaches(`teacher`, `disciplina`, `gruppa`, `type`, `character`, first_semestr, second_semestr, exam1, exam2, groups1, groups2, projects1, projects2, proverka1, proverka2, lesson1, lesson2, itogo) " +
-                                               "VALUES (@teacher, @disciplina, @gruppa, @type, @character, @first1, @first2, @exam1, @exam2, @groups1, @groups2, @projects1, @projects2, @proverka1, @proverka2, @lesson1, @lesson2, @itogo)", DB.connection);
+                                               "VALUES (@teacher, @disciplina, @gruppa, @type, @character, @First1, @First2, @Exam1, @Exam2, @CountGroups1, @CountGroups2, @Project1, @Project2, @Proverka1, @Proverka2, @Learn1, @Learn2, @Itogo)", DB.connection);
                 else
                     command = new MySqlCommand("UPDATE load_teaches SET `teacher` = @teacher, `disciplina` = @disciplina, `gruppa` = @gruppa, `type` = @type, `character` = @character, " +
-                                               "first_semestr = @first1, second_semestr = @first2, exam1 = @exam1, exam2 = @exam2, groups1 = @groups1, groups2 = @groups2, projects1 = @projects1, projects2 = @projects2, " +
-                                               "proverka1 = @proverka1, proverka2 = @proverka2, lesson1 = @lesson1, lesson2 = @lesson2, itogo = @itogo where id = @id", DB.connection);
+                                               "first_semestr = @First1, second_semestr = @First2, exam1 = @Exam1, exam2 = @Exam2, groups1 = @CountGroups1, groups2 = @CountGroups2, projects1 = @Project1, projects2 = @Project2, " +
+                                               "proverka1 = @Proverka1, proverka2 = @Proverka2, lesson1 = @Learn1, lesson2 = @Learn2, itogo = @Itogo where id = @id", DB.connection);
                 command.Parameters.AddWithValue("@id", id);
                 command.Parameters.AddWithValue("@teacher", id_teacher);
                 command.Parameters.AddWithValue("@disciplina", disciplina);
                 command.Parameters.AddWithValue("@gruppa", Group.SelectedValue);
                 command.Parameters.AddWithValue("@type", Type.SelectedValue);
                 command.Parameters.AddWithValue("@character", Chatacter.SelectedValue);
-                command.Parameters.AddWithValue("@first1", Cheack(First1));
-                command.Parameters.AddWithValue("@first2", Cheack(First2));
-                command.Parameters.AddWithValue("@exam1", Cheack(Exam1));
-                command.Parameters.AddWithValue("@exam2", Cheack(Exam2));
-                command.Parameters.AddWithValue("@groups1", Cheack(CountGroups1));
-                command.Parameters.AddWithValue("@groups2", Cheack(CountGroups2));
-                command.Parameters.AddWithValue("@projects1", Cheack(Project1));
-                command.Parameters.AddWithValue("@projects2", Cheack(Project2));
-                command.Parameters.AddWithValue("@proverka1", Cheack(Proverka1));
-                command.Parameters.AddWithValue("@proverka2", Cheack(Proverka2));
-                command.Parameters.AddWithValue("@lesson1", Cheack(Learn1));
-                command.Parameters.AddWithValue("@lesson2", Cheack(Learn2));
-                command.Parameters.AddWithValue("@itogo", Cheack(Itogo));
+                foreach (TextBox box in new[] { First1, First2, Exam1, Exam2, CountGroups1, CountGroups2, Project1, Project2, Proverka1, Proverka2, Learn1, Learn2, Itogo })
+                    command.Parameters.AddWithValue("@" + box.Name, Cheack(box));
                 command.ExecuteNonQuery();
                 teacher.dataLoad.ItemsSource = teacher.LoadTeacher(id_teacher).DefaultView;
                 Close();
