@@ -178,5 +178,48 @@ namespace Load
         };
 
         #endregion
+
+        #region Thép sàn
+
+        public static List<Column> colThepSan = new List<Column>()
+        {
+            new Column("Phuong", "Phương", 60, true),
+            new Column("ViTri", "Vị trí", 80, true),
+            new Column("B", "B\n(mm)", 60, true),
+            new Column("H", "H\n(mm)", 60),
+            new Column("M", "M\n(T.m)", 60),
+            new Column("a", "a\n(mm)", 60, true),
+            new Column("Ho", "Ho\n(mm)", 60, true),
+            new Column("ampha", "αm", 60, true),
+            new Column("zeta", "ζ", 60, true),
+            new Column("Att", "Att\n(mm2)", 70, true),
+            new Column("D1", "Φ\n(mm)", 50),
+            new Column("a1", "a\n(mm)", 50),
+            new Column("Atk", "Atk\n(mm2)", 70, true),
+            new Column("HamLuongCotThep", "μ\n(%)", 60, true),
+            new Column("Check", "Kiểm tra", 70, true),
+        };
+
+        public static List<Column> colTenSan = new List<Column>()
+        {
+            new Column("Name", "Tên sàn", 150, true),
+            new Column("IDBetong", "IDBetong", 50, true, false),
+            new Column("HamLuongCotThepMin", "μmin", 50, true, false),
+            new Column("abv", "abv", 50, true, false),
+            new Column("Rb", "Rb", 50, true, false),
+            new Column("Eb", "Eb", 50, true, false),
+            new Column("IDThep", "IDThep", 50, true, false),
+            new Column("HamLuongCotThepMax", "μmax", 50, true, false),
+            new Column("XiR", "ξR", 50, true, false),
+            new Column("Rs", "Rs", 50, true, false),
+            new Column("Es", "Es", 50, true, false),
+            new Column("IDThep10", "IDThep10", 50, true, false),
+            new Column("HamLuongCotThepMax10", "μmax10", 50, true, false),
+            new Column("XiR10", "ξR10", 50, true, false),
+            new Column("Rs10", "Rs10", 50, true, false),
+            new Column("Es10", "Es10", 50, true, false),
+        };
+
+        #endregion
     }
 }

@@ -5,7 +5,6 @@ namespace Load
 {
     public class frmThepDam : Form { }
     public class frmTinhThepCot : Form { }
-    public class frmTinhThepSan : Form { }
     public class frmTinhCotTron : Form { }
     public class frmTinhMongDon : Form { }
     public class frmTinhToanTaiTrong : Form { }

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.IO;
 using OfficeOpenXml.Table.PivotTable;
 using OfficeOpenXml.Drawing.Chart;
-using BIMSoftLib.IO;
 
 namespace Load
 {
@@ -87,7 +86,6 @@ namespace Load
         {
             if (!backgroundWorker.CancellationPending)
             {
-                ExcelPackage.LicenseContext = LicenseContext.NonCommercial;
                 using (ExcelPackage p = new ExcelPackage())
                 {
                     MessageBox.Show("Quá trình xuất excel có thể mất chút thời gian, bạn vui lòng chờ đến khi có thông báo hoàn thành !", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -95,7 +93,7 @@ namespace Load
                     p.Workbook.Properties.Author = "structural-tools.example";
                     p.Workbook.Properties.Title = "structural-tools.example";
                     //Create the worksheets
-                    wsThepSan = p.Workbook.Worksheets.Add("Thép cột");
+                    wsThepSan = p.Workbook.Worksheets.Add("Thép sàn");
                     SetExportExcel();
                     XuatExcelThepSan();
                     byte[] bin = p.GetAsByteArray();
@@ -202,7 +200,7 @@ namespace Load
             ss++;
             if (chkCungVatLieu.Checked)
             {
-                VatLieuSuDung(0);
+                VatLieuSuDung(chkLstSan.CheckedIndices.Count > 0 ? chkLstSan.CheckedIndices[0] : 0);
                 ss++;
                 XuatExcelSanCungVatLieu();
             }

@@ -17,12 +17,12 @@ namespace Load
         public static double Eb = 2750000;
         public static double HamLuongCotThepMin = 0.1;
         public static int IDThep = 2;
-        public static double HamLuongCotThepMax = 0.1;
+        public static double HamLuongCotThepMax = 2.58;
         public static double XiR = 0.0;
         public static double Rs = 26000;
         public static double Es = 20000000;
         public static int IDThep10 = 0;
-        public static double HamLuongCotThepMax10 = 0.1;
+        public static double HamLuongCotThepMax10 = 3.37;
         public static double XiR10 = 0.0;
         public static double Rs10 = 21000;
         public static double Es10 = 20000000;
@@ -168,6 +168,10 @@ namespace Load
             for (int i = rowindex; i < grid.Rows.Count; i++)
             {
                 grid.Rows[i].Cells["H"].Value = h + "";
+                a = MyExtension.Getdouble(grid.Rows[i].Cells["a1"].Value?.ToString() ?? "");
+                D = MyExtension.Getdouble(grid.Rows[i].Cells["D1"].Value?.ToString() ?? "");
+                n = a > 0 && D > 0 ? (int)(1000 / a) : 0;
+                Atk = n * Math.PI * D * D / 4;
                 M = MyExtension.Getdouble(grid.Rows[i].Cells["M"].Value?.ToString() ?? "");
                 M = Math.Abs(M);
                 a_ = 20;
