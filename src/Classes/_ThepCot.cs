@@ -24,8 +24,9 @@ namespace Load
         public double Att { get; set; }
         public string n1 { get; set; }
         public string D1 { get; set; }
-        public string Atk { get; set; }
-        public string HamLuongCotThep { get; set; }
+        /// <summary>Số hoặc chuỗi số do bảng ghi vào (hai chỗ ghi khác kiểu).</summary>
+        public object Atk { get; set; }
+        public object HamLuongCotThep { get; set; }
         public string a { get; set; }
         public string Test { get; set; }
     }

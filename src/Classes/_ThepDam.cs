@@ -21,7 +21,8 @@ namespace Load
         public double AmPhaM { get; set; }
         public double Xi { get; set; }
         public string XiBeHonXiR { get; set; }
-        public double a { get; set; }
+        /// <summary>Số (mm) hoặc chuỗi số do bảng ghi vào.</summary>
+        public object a { get; set; }
         public double Att { get; set; }
         public string n1 { get; set; }
         public string D1 { get; set; }
@@ -37,9 +38,9 @@ namespace Load
         public string n2dai { get; set; }
         public string D2dai { get; set; }
         public string Schon { get; set; }
-        public string Sct { get; set; }
-        public string Qbt { get; set; }
-        public string QbQsw { get; set; }
+        public double Sct { get; set; }
+        public double Qbt { get; set; }
+        public double QbQsw { get; set; }
         public string KhaNangChiuCatBeTong { get; set; }
         public string TietDienNghiengChiuCat { get; set; }
         public string DieuKienCauTao { get; set; }

@@ -98,9 +98,10 @@ namespace Load
 
         private void GanDuLieuOpen()
         {
+            int IDThep = DataThepDam.IDThep, IDThep10 = DataThepDam.IDThep10;
             cboBeTong.SelectedIndex = DataThepDam.IDBetong;
-            cboThepDoc.SelectedIndex = DataThepDam.IDThep;
-            cboThepDai.SelectedIndex = DataThepDam.IDThep10;
+            cboThepDoc.SelectedIndex = IDThep;
+            cboThepDai.SelectedIndex = IDThep10;
             cboTang.DataSource = DataThepDam.lstTang;
             cboTang.SelectedIndex = DataThepDam.IDTang;
             chkLocTenDam.Checked = DataThepDam.LocTenDam;
@@ -744,7 +745,7 @@ namespace Load
             cboLocTenDam.DisplayMember = "Name";
             if (lst.Count > 0)
             {
-                cboLocTenDam.SelectedIndex = IDTenDam;
+                cboLocTenDam.SelectedIndex = Math.Min(IDTenDam, lst.Count - 1);
             }
         }
 
@@ -765,12 +766,12 @@ namespace Load
             {
                 h = DataThepDam.lstThepDam[i].H;
                 b = DataThepDam.lstThepDam[i].B;
-                a = DataThepDam.lstThepDam[i].a;
+                a = Convert.ToDouble(DataThepDam.lstThepDam[i].a);
                 z = h - a;
                 Rb = (txtRb.Getdouble());
                 Rs = (txtRs.Getdouble());
                 M = DataThepDam.lstThepDam[i].M;
-                AmPhaM = (Math.Abs( M) * 1000000000) / (b * h * h * Rb);
+                AmPhaM = (Math.Abs( M) * 1000000000) / (b * z * z * Rb);
                 Xi = 1 - Math.Sqrt((1 - 2 * AmPhaM));
                 Sc = ((Rb * b * Xi * z) / Rs);
                 DataThepDam.lstThepDam[i].AmPhaM = AmPhaM.LamTronDenSoThapPhanThu_i(3);

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Load
 {
-    public class frmThepDam : Form { }
     public class frmTinhThepCot : Form { }
     public class frmTinhCotTron : Form { }
     public class frmTinhMongDon : Form { }

@@ -72,7 +72,7 @@ namespace Load
 
             Vung = wsThepDam.Cells[ss, 1, ss, 17];
             Vung.Merge = true;
-            Vung.Value = "Cấp độ bền chịu nén của bê tông là: " + dataDonVi.lstBeTong[DataThepDam.IDBetong]?.ToString();
+            Vung.Value = "Cấp độ bền chịu nén của bê tông là: " + dataDonVi.lstBeTong[DataThepDam.IDBetong]?.Name;
             ss++;
 
             Vung = wsThepDam.Cells[ss, 1, ss, 17];
@@ -496,7 +496,7 @@ namespace Load
                         Vung.Formula = lstDamXuatExceltheophanTu[k].D1dai;
 
                         Vung = wsThepDam.Cells[ss, 16, ss, 16];
-                        Vung.Value = lstDamXuatExceltheophanTu[k].Sct.Getdouble();
+                        Vung.Value = lstDamXuatExceltheophanTu[k].Sct;
 
                         Vung = wsThepDam.Cells[ss, 17, ss, 17];
                         Vung.Value = lstDamXuatExceltheophanTu[k].Schon.Getdouble();
@@ -537,7 +537,6 @@ namespace Load
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             if (backgroundWorker.CancellationPending) return;
-            ExcelPackage.LicenseContext = LicenseContext.NonCommercial;
             using (var ep = new ExcelPackage())
             {
                 System.Windows.Forms.MessageBox.Show("Quá trình xuất excel có thể mất chút thời gian, bạn vui lòng chờ đến khi có thông báo hoàn thành !", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
