@@ -4,7 +4,6 @@ using System.Windows.Forms;
 namespace Load
 {
     public class frmTinhThepCot : Form { }
-    public class frmTinhCotTron : Form { }
     public class frmTinhMongDon : Form { }
     public class frmTinhToanTaiTrong : Form { }
 }
