@@ -32,6 +32,18 @@ namespace Load
             new ValueName("Tải tập trung","Tải tập trung"),
             new ValueName("Tải phân bố","Tải phân bố"),
         };
+        // Vùng áp lực gió (Value) và Wo daN/m2 (Name), TCVN 2737 Bảng 4
+        public static List<ValueName> lstVungApLucGio = new List<ValueName>()
+        {
+            new ValueName("I.A","55"),
+            new ValueName("I.B","65"),
+            new ValueName("II.A","83"),
+            new ValueName("II.B","95"),
+            new ValueName("III.A","110"),
+            new ValueName("III.B","125"),
+            new ValueName("IV.B","155"),
+            new ValueName("V.B","185"),
+        };
 
         #region TẢI GIÓ ĐỘNG
         public static DataGridView GridGioDong(DataGridView grid)

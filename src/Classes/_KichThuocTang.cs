@@ -6,7 +6,7 @@ namespace Load
     /// <summary>
     /// Một tầng trong bảng tính gió (kích thước, cao độ, tải gió tĩnh và động).
     /// </summary>
-    [Serializable]
+    [Serializable, System.ComponentModel.TypeDescriptionProvider(typeof(DoiKieuKhiGan))]
     public class KichThuocTang
     {
         public int ID { get; set; }

@@ -3,6 +3,7 @@ using System;
 namespace Load
 {
     [Serializable]
+    [System.ComponentModel.TypeDescriptionProvider(typeof(DoiKieuKhiGan))]
     public class PhoDongDat
     {
         public double T { get; set; }

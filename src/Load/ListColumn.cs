@@ -221,5 +221,172 @@ namespace Load
         };
 
         #endregion
+
+        #region Tải gió, động đất
+
+        public static List<Column> colGioTinhTaiTapTrung = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Ten", "Tầng", 100),
+            new Column("Story", "Story", 100, true, false),
+            new Column("ChieuCaoTang", "Chiều cao tầng\n(m)", 80),
+            new Column("CaoDo", "Cao độ\n(m)", 70, true),
+            new Column("Z", "Z\n(m)", 70, true),
+            new Column("K", "K", 70, true),
+            new Column("H", "H\n(m)", 70, true),
+            new Column("Lx", "Lx\n(m)", 70),
+            new Column("Ly", "Ly\n(m)", 70),
+            new Column("Wd", "Wđẩy\n(T/m)", 80, true),
+            new Column("Wh", "Whút\n(T/m)", 80, true),
+            new Column("Tx", "Tx\n(T)", 80, true),
+            new Column("Ty", "Ty\n(T)", 80, true),
+            new Column("HeSoApLucDong", "ζ", 70, true, false),
+            new Column("Xcm", "Xcm", 70, true, false),
+            new Column("Ycm", "Ycm", 70, true, false),
+            new Column("Xcr", "Xcr", 70, true, false),
+            new Column("Ycr", "Ycr", 70, true, false),
+            new Column("M", "M", 70, true, false),
+            new Column("Wpj", "Wpj", 70, true, false),
+            new Column("Wpjx", "Wpjx", 70, true, false),
+            new Column("Wpjy", "Wpjy", 70, true, false),
+            new Column("Yji2Mj", "Yji2Mj", 70, true, false),
+            new Column("YjiWFj", "YjiWFj", 70, true, false),
+            new Column("Yji", "Yji", 70, true, false),
+            new Column("WFj", "WFj", 70, true, false),
+            new Column("Tj", "Tj", 70, true, false),
+        };
+
+        public static List<Column> colGioTinhTaiPhanBo = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Ten", "Tầng", 100),
+            new Column("Story", "Story", 100, true, false),
+            new Column("ChieuCaoTang", "Chiều cao tầng\n(m)", 80),
+            new Column("CaoDo", "Cao độ\n(m)", 70, true),
+            new Column("Z", "Z\n(m)", 70, true),
+            new Column("K", "K", 70, true),
+            new Column("H", "H\n(m)", 70, true),
+            new Column("Lx", "Lx\n(m)", 70, false, false),
+            new Column("Ly", "Ly\n(m)", 70, false, false),
+            new Column("Wd", "Wđẩy\n(T/m)", 80, true),
+            new Column("Wh", "Whút\n(T/m)", 80, true),
+            new Column("Tx", "Tx\n(T)", 80, true, false),
+            new Column("Ty", "Ty\n(T)", 80, true, false),
+            new Column("HeSoApLucDong", "ζ", 70, true, false),
+            new Column("Xcm", "Xcm", 70, true, false),
+            new Column("Ycm", "Ycm", 70, true, false),
+            new Column("Xcr", "Xcr", 70, true, false),
+            new Column("Ycr", "Ycr", 70, true, false),
+            new Column("M", "M", 70, true, false),
+            new Column("Wpj", "Wpj", 70, true, false),
+            new Column("Wpjx", "Wpjx", 70, true, false),
+            new Column("Wpjy", "Wpjy", 70, true, false),
+            new Column("Yji2Mj", "Yji2Mj", 70, true, false),
+            new Column("YjiWFj", "YjiWFj", 70, true, false),
+            new Column("Yji", "Yji", 70, true, false),
+            new Column("WFj", "WFj", 70, true, false),
+            new Column("Tj", "Tj", 70, true, false),
+        };
+
+        public static List<Column> colGioDong = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Ten", "Tầng", 100, true),
+            new Column("Story", "Story", 100, true, false),
+            new Column("ChieuCaoTang", "Chiều cao tầng\n(m)", 80, true),
+            new Column("CaoDo", "Cao độ\n(m)", 70, true),
+            new Column("Z", "Z\n(m)", 70, true, false),
+            new Column("K", "K", 70, true, false),
+            new Column("H", "H\n(m)", 70, true, false),
+            new Column("Lx", "Lx\n(m)", 70, true, false),
+            new Column("Ly", "Ly\n(m)", 70, true, false),
+            new Column("Wd", "Wđẩy\n(T/m)", 80, true, false),
+            new Column("Wh", "Whút\n(T/m)", 80, true, false),
+            new Column("Tx", "Tx\n(T)", 80, true, false),
+            new Column("Ty", "Ty\n(T)", 80, true, false),
+            new Column("HeSoApLucDong", "ζ", 70, true, false),
+            new Column("Xcm", "Xcm", 70, true, false),
+            new Column("Ycm", "Ycm", 70, true, false),
+            new Column("Xcr", "Xcr", 70, true, false),
+            new Column("Ycr", "Ycr", 70, true, false),
+            new Column("M", "Mj\n(T.s2/m)", 80, true),
+            new Column("Wpj", "Wpj\n(T)", 80, true),
+            new Column("Wpjx", "Wpjx", 70, true, false),
+            new Column("Wpjy", "Wpjy", 70, true, false),
+            new Column("Yji2Mj", "Yji^2*Mj", 90, true),
+            new Column("YjiWFj", "Yji*WFj", 90, true),
+            new Column("Yji", "Yji", 90, true),
+            new Column("WFj", "WFj\n(T)", 80, true),
+            new Column("Tj", "Tj\n(T)", 80, true),
+        };
+
+        public static List<Column> colThongTinCacTang = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Ten", "Tầng", 100, true),
+            new Column("Story", "Story", 100, true, false),
+            new Column("ChieuCaoTang", "Chiều cao tầng\n(m)", 80, true),
+            new Column("CaoDo", "Cao độ\n(m)", 70, true),
+            new Column("Z", "Z\n(m)", 70, true),
+            new Column("K", "K", 70, true),
+            new Column("H", "H\n(m)", 70, true, false),
+            new Column("Lx", "Lx\n(m)", 70, true),
+            new Column("Ly", "Ly\n(m)", 70, true),
+            new Column("Wd", "Wđẩy\n(T/m)", 80, true),
+            new Column("Wh", "Whút\n(T/m)", 80, true),
+            new Column("Tx", "Tx\n(T)", 80, true),
+            new Column("Ty", "Ty\n(T)", 80, true),
+            new Column("HeSoApLucDong", "ζ", 70, true),
+            new Column("Xcm", "Xcm\n(m)", 70, true),
+            new Column("Ycm", "Ycm\n(m)", 70, true),
+            new Column("Xcr", "Xcr\n(m)", 70, true),
+            new Column("Ycr", "Ycr\n(m)", 70, true),
+            new Column("M", "M\n(T.s2/m)", 80, true),
+            new Column("Wpj", "Wpj", 70, true, false),
+            new Column("Wpjx", "Wpjx", 70, true, false),
+            new Column("Wpjy", "Wpjy", 70, true, false),
+            new Column("Yji2Mj", "Yji2Mj", 70, true, false),
+            new Column("YjiWFj", "YjiWFj", 70, true, false),
+            new Column("Yji", "Yji", 70, true, false),
+            new Column("WFj", "WFj", 70, true, false),
+            new Column("Tj", "Tj", 70, true, false),
+        };
+
+        public static List<Column> colDangDaoDong = new List<Column>()
+        {
+            new Column("Mode", "Mode", 60, true),
+            new Column("T", "Chu kỳ T\n(s)", 80, true),
+            new Column("f", "Tần số f\n(Hz)", 80, true),
+            new Column("Epsilon", "ε", 80, true),
+            new Column("HeSoDongLuc", "ξ", 80, true),
+            new Column("UX", "UX", 80, true),
+            new Column("UY", "UY", 80, true),
+            new Column("PhuongDaoDong", "Phương", 70, true),
+            new Column("Psi_x", "Ψx", 80, true),
+            new Column("Psi_y", "Ψy", 80, true),
+        };
+
+        public static List<Column> colDichChuyenNgangTiDoi = new List<Column>()
+        {
+            new Column("Story", "Tầng", 100, true),
+            new Column("Mode", "Mode", 60, true),
+            new Column("Diaphragm", "Diaphragm", 80, true),
+            new Column("Yx", "Yjix", 80, true),
+            new Column("Yy", "Yjiy", 80, true),
+            new Column("Wfjx", "WFjx\n(T)", 80, true),
+            new Column("Wfjy", "WFjy\n(T)", 80, true),
+            new Column("XjWfj", "Yjix*WFjx", 90, true),
+            new Column("YjWfj", "Yjiy*WFjy", 90, true),
+            new Column("XXjMj", "Yjix^2*Mj", 90, true),
+            new Column("YYjMj", "Yjiy^2*Mj", 90, true),
+        };
+
+        public static List<Column> colPhoDongDat = new List<Column>()
+        {
+            new Column("T", "Chu kỳ T\n(s)", 90, true),
+            new Column("S", "Sd(T)\n(m/s2)", 90, true),
+        };
+
+        #endregion
     }
 }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using MyExtension = BIMSoftLib.Helper.MyExtension;
 
 namespace Load
 {
@@ -79,6 +78,7 @@ namespace Load
 
             txtCotMatDatTuNhien.Text = DataTaiGio.TaiTrongGio.CotMatDatTuNhien.ToString() ?? "";
             txtCotMatMong.Text = DataTaiGio.TaiTrongGio.CotMatMong.ToString() ?? "";
+            txtCHieuCaoMai.Text = DataTaiGio.TaiTrongGio.ChieuCaoMai.ToString();
 
             chbTangGiamDan.Checked = DataTaiGio.TaiTrongGio.TangGiamDan;
 
@@ -1196,6 +1196,7 @@ namespace Load
             double WpjY = 0;
             double M = 0;
             int id;
+            foreach (KichThuocTang tang in DataTaiGio.TaiTrongGio.lstKichThuocTang) { tang.lstWpjX.Clear(); tang.lstWpjY.Clear(); }
             //Tính Tải theo X
 
             if (DataTaiGio.TaiTrongGio.lstIDModeTinhToanX.Count > 0)
@@ -1456,7 +1457,7 @@ namespace Load
                 {
                     if (MyExtension.Getdouble(DataTaiGio.TaiTrongGio.lstKichThuocTang[i].M) == 0) continue;
                     string story = DataTaiGio.TaiTrongGio.lstKichThuocTang[i].Story;
-                    DichChuyenNgangTiDoi chuyenNgangTiDoi = DataTaiGio.TaiTrongGio.lstDichChuyenNgangTiDoi.Where(x => x.Mode == ModeTT && x.Story == story).ToList()[0];
+                    DichChuyenNgangTiDoi chuyenNgangTiDoi = DataTaiGio.TaiTrongGio.lstDichChuyenNgangTiDoi.Where(x => x.Mode == DataTaiGio.TaiTrongGio.lstDangDaoDong[ModeTT].Mode && x.Story == story).ToList()[0];
                   
                     for(int j = 0; j <DataTaiGio.TaiTrongGio.lstIDModeTinhToanX.Count; j++)
                     {
@@ -1480,7 +1481,7 @@ namespace Load
                 {
                     if (MyExtension.Getdouble(DataTaiGio.TaiTrongGio.lstKichThuocTang[i].M) == 0) continue;//Sử dụng sàn
                     string story = DataTaiGio.TaiTrongGio.lstKichThuocTang[i].Story;
-                    DichChuyenNgangTiDoi chuyenNgangTiDoi = DataTaiGio.TaiTrongGio.lstDichChuyenNgangTiDoi.Where(x => x.Mode == ModeTT && x.Story == story).ToList()[0];
+                    DichChuyenNgangTiDoi chuyenNgangTiDoi = DataTaiGio.TaiTrongGio.lstDichChuyenNgangTiDoi.Where(x => x.Mode == DataTaiGio.TaiTrongGio.lstDangDaoDong[ModeTT].Mode && x.Story == story).ToList()[0];
                  
                     for (int j = 0; j < DataTaiGio.TaiTrongGio.lstIDModeTinhToanY.Count; j++)
                     {

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Load
+{
+    public partial class frmKhaiBaoKichThuocTang : Form
+    {
+        public frmKhaiBaoKichThuocTang()
+        {
+            InitializeComponent();
+        }
+    }
+}
