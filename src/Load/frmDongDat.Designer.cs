@@ -108,7 +108,7 @@ namespace Load
             this.panel1.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(540, 500);
+            this.panel1.Size = new System.Drawing.Size(560, 500);
             this.panel1.TabIndex = 0;
             // 
             // label1
@@ -123,9 +123,9 @@ namespace Load
             // cboTinh
             // 
             this.cboTinh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboTinh.Location = new System.Drawing.Point(200, 12);
+            this.cboTinh.Location = new System.Drawing.Point(240, 12);
             this.cboTinh.Name = "cboTinh";
-            this.cboTinh.Size = new System.Drawing.Size(320, 24);
+            this.cboTinh.Size = new System.Drawing.Size(300, 24);
             this.cboTinh.TabIndex = 1;
             this.cboTinh.SelectedIndexChanged += new System.EventHandler(this.cboTinh_SelectedIndexChanged);
             // 
@@ -141,9 +141,9 @@ namespace Load
             // cboHuyen
             // 
             this.cboHuyen.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboHuyen.Location = new System.Drawing.Point(200, 42);
+            this.cboHuyen.Location = new System.Drawing.Point(240, 42);
             this.cboHuyen.Name = "cboHuyen";
-            this.cboHuyen.Size = new System.Drawing.Size(320, 24);
+            this.cboHuyen.Size = new System.Drawing.Size(300, 24);
             this.cboHuyen.TabIndex = 3;
             this.cboHuyen.SelectedIndexChanged += new System.EventHandler(this.ThayDoi);
             // 
@@ -158,7 +158,7 @@ namespace Load
             // 
             // txtagR
             // 
-            this.txtagR.Location = new System.Drawing.Point(200, 72);
+            this.txtagR.Location = new System.Drawing.Point(240, 72);
             this.txtagR.Name = "txtagR";
             this.txtagR.ReadOnly = true;
             this.txtagR.Size = new System.Drawing.Size(100, 22);
@@ -176,7 +176,7 @@ namespace Load
             // cboHeSoTamQuanTrong
             // 
             this.cboHeSoTamQuanTrong.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboHeSoTamQuanTrong.Location = new System.Drawing.Point(200, 102);
+            this.cboHeSoTamQuanTrong.Location = new System.Drawing.Point(240, 102);
             this.cboHeSoTamQuanTrong.Name = "cboHeSoTamQuanTrong";
             this.cboHeSoTamQuanTrong.Size = new System.Drawing.Size(100, 24);
             this.cboHeSoTamQuanTrong.TabIndex = 7;
@@ -193,7 +193,7 @@ namespace Load
             // 
             // txtag
             // 
-            this.txtag.Location = new System.Drawing.Point(200, 132);
+            this.txtag.Location = new System.Drawing.Point(240, 132);
             this.txtag.Name = "txtag";
             this.txtag.ReadOnly = true;
             this.txtag.Size = new System.Drawing.Size(100, 22);
@@ -211,7 +211,7 @@ namespace Load
             // cboLoaiNenDat
             // 
             this.cboLoaiNenDat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboLoaiNenDat.Location = new System.Drawing.Point(200, 162);
+            this.cboLoaiNenDat.Location = new System.Drawing.Point(240, 162);
             this.cboLoaiNenDat.Name = "cboLoaiNenDat";
             this.cboLoaiNenDat.Size = new System.Drawing.Size(100, 24);
             this.cboLoaiNenDat.TabIndex = 11;
@@ -228,7 +228,7 @@ namespace Load
             // 
             // txtS
             // 
-            this.txtS.Location = new System.Drawing.Point(200, 192);
+            this.txtS.Location = new System.Drawing.Point(240, 192);
             this.txtS.Name = "txtS";
             this.txtS.ReadOnly = true;
             this.txtS.Size = new System.Drawing.Size(70, 22);
@@ -236,7 +236,7 @@ namespace Load
             // 
             // txtTB
             // 
-            this.txtTB.Location = new System.Drawing.Point(275, 192);
+            this.txtTB.Location = new System.Drawing.Point(315, 192);
             this.txtTB.Name = "txtTB";
             this.txtTB.ReadOnly = true;
             this.txtTB.Size = new System.Drawing.Size(70, 22);
@@ -244,7 +244,7 @@ namespace Load
             // 
             // txtTC
             // 
-            this.txtTC.Location = new System.Drawing.Point(350, 192);
+            this.txtTC.Location = new System.Drawing.Point(390, 192);
             this.txtTC.Name = "txtTC";
             this.txtTC.ReadOnly = true;
             this.txtTC.Size = new System.Drawing.Size(70, 22);
@@ -252,7 +252,7 @@ namespace Load
             // 
             // txtTD
             // 
-            this.txtTD.Location = new System.Drawing.Point(425, 192);
+            this.txtTD.Location = new System.Drawing.Point(465, 192);
             this.txtTD.Name = "txtTD";
             this.txtTD.ReadOnly = true;
             this.txtTD.Size = new System.Drawing.Size(70, 22);
@@ -269,7 +269,7 @@ namespace Load
             // 
             // txtbeta
             // 
-            this.txtbeta.Location = new System.Drawing.Point(200, 222);
+            this.txtbeta.Location = new System.Drawing.Point(240, 222);
             this.txtbeta.Name = "txtbeta";
             this.txtbeta.Size = new System.Drawing.Size(100, 22);
             this.txtbeta.TabIndex = 19;
@@ -287,7 +287,7 @@ namespace Load
             // cboCapDeoKetCau
             // 
             this.cboCapDeoKetCau.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboCapDeoKetCau.Location = new System.Drawing.Point(200, 252);
+            this.cboCapDeoKetCau.Location = new System.Drawing.Point(240, 252);
             this.cboCapDeoKetCau.Name = "cboCapDeoKetCau";
             this.cboCapDeoKetCau.Size = new System.Drawing.Size(200, 24);
             this.cboCapDeoKetCau.TabIndex = 21;
@@ -305,9 +305,9 @@ namespace Load
             // cboLoaiKetCauDongDat
             // 
             this.cboLoaiKetCauDongDat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboLoaiKetCauDongDat.Location = new System.Drawing.Point(200, 282);
+            this.cboLoaiKetCauDongDat.Location = new System.Drawing.Point(240, 282);
             this.cboLoaiKetCauDongDat.Name = "cboLoaiKetCauDongDat";
-            this.cboLoaiKetCauDongDat.Size = new System.Drawing.Size(320, 24);
+            this.cboLoaiKetCauDongDat.Size = new System.Drawing.Size(300, 24);
             this.cboLoaiKetCauDongDat.TabIndex = 23;
             this.cboLoaiKetCauDongDat.SelectedIndexChanged += new System.EventHandler(this.cboKetCau_SelectedIndexChanged);
             // 
@@ -323,9 +323,9 @@ namespace Load
             // cboHeKetCauDongDat
             // 
             this.cboHeKetCauDongDat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboHeKetCauDongDat.Location = new System.Drawing.Point(200, 312);
+            this.cboHeKetCauDongDat.Location = new System.Drawing.Point(240, 312);
             this.cboHeKetCauDongDat.Name = "cboHeKetCauDongDat";
-            this.cboHeKetCauDongDat.Size = new System.Drawing.Size(320, 24);
+            this.cboHeKetCauDongDat.Size = new System.Drawing.Size(300, 24);
             this.cboHeKetCauDongDat.TabIndex = 25;
             this.cboHeKetCauDongDat.SelectedIndexChanged += new System.EventHandler(this.cboKetCau_SelectedIndexChanged);
             // 
@@ -341,16 +341,16 @@ namespace Load
             // cboLoaiNhaDongDat
             // 
             this.cboLoaiNhaDongDat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboLoaiNhaDongDat.Location = new System.Drawing.Point(200, 342);
+            this.cboLoaiNhaDongDat.Location = new System.Drawing.Point(240, 342);
             this.cboLoaiNhaDongDat.Name = "cboLoaiNhaDongDat";
-            this.cboLoaiNhaDongDat.Size = new System.Drawing.Size(320, 24);
+            this.cboLoaiNhaDongDat.Size = new System.Drawing.Size(300, 24);
             this.cboLoaiNhaDongDat.TabIndex = 27;
             this.cboLoaiNhaDongDat.SelectedIndexChanged += new System.EventHandler(this.ThayDoi);
             // 
             // chbDeuDanTheoPhuongDung
             // 
             this.chbDeuDanTheoPhuongDung.AutoSize = true;
-            this.chbDeuDanTheoPhuongDung.Location = new System.Drawing.Point(200, 374);
+            this.chbDeuDanTheoPhuongDung.Location = new System.Drawing.Point(240, 374);
             this.chbDeuDanTheoPhuongDung.Name = "chbDeuDanTheoPhuongDung";
             this.chbDeuDanTheoPhuongDung.Size = new System.Drawing.Size(180, 20);
             this.chbDeuDanTheoPhuongDung.TabIndex = 28;
@@ -369,7 +369,7 @@ namespace Load
             // 
             // txtkw
             // 
-            this.txtkw.Location = new System.Drawing.Point(200, 402);
+            this.txtkw.Location = new System.Drawing.Point(240, 402);
             this.txtkw.Name = "txtkw";
             this.txtkw.Size = new System.Drawing.Size(100, 22);
             this.txtkw.TabIndex = 30;
@@ -386,7 +386,7 @@ namespace Load
             // 
             // txtq0
             // 
-            this.txtq0.Location = new System.Drawing.Point(200, 432);
+            this.txtq0.Location = new System.Drawing.Point(240, 432);
             this.txtq0.Name = "txtq0";
             this.txtq0.ReadOnly = true;
             this.txtq0.Size = new System.Drawing.Size(100, 22);
@@ -403,7 +403,7 @@ namespace Load
             // 
             // txtq
             // 
-            this.txtq.Location = new System.Drawing.Point(200, 462);
+            this.txtq.Location = new System.Drawing.Point(240, 462);
             this.txtq.Name = "txtq";
             this.txtq.ReadOnly = true;
             this.txtq.Size = new System.Drawing.Size(100, 22);
@@ -414,7 +414,7 @@ namespace Load
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.ClientSize = new System.Drawing.Size(820, 500);
             this.Controls.Add(this.gridPhoDongDat);
             this.Controls.Add(this.panel1);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
