@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Load
 {
-    public class frmTinhThepCot : Form { }
     public class frmTinhMongDon : Form { }
     public class frmTinhToanTaiTrong : Form { }
 }

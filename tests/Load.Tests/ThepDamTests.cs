@@ -67,7 +67,7 @@ namespace Load.Tests
         }
 
         // Gõ số liệu vào ô như người dùng rồi gọi CellEndEdit của form.
-        internal static void GoO(Form frm, string tenGrid, int dong, params (string cot, string giaTri)[] o)
+        internal static void GoO(Form frm, string tenGrid, int dong, params (string cot, object giaTri)[] o)
         {
             DataGridView grid = Lay<DataGridView>(frm, tenGrid);
             foreach (var (cot, giaTri) in o)

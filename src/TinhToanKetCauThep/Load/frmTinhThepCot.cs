@@ -802,7 +802,7 @@ namespace Load
             double num1 = 0.4;
             double Xi_R = MyExtension.Getdouble(txtXiR);
             double num2 = MyExtension.LamTron(1000.0 * Lox / (0.288 * Cx), true, 2);
-            double num3 = MyExtension.LamTron(1000.0 * Lox / (0.288 * Cy), true, 2);
+            double num3 = MyExtension.LamTron(1000.0 * Loy / (0.288 * Cy), true, 2);
             double num4 = Math.Max(num2, num3);
             double num5 = Cx * Cx * Cx * Cy / 12E+12;
             double num6 = 2.5 * Eb * num5 / (Lox * Lox);
@@ -941,7 +941,7 @@ namespace Load
             for (int index = 0; index < DataThepCot.lstRb.Count; ++index)
             {
                 double num = DataThepCot.lstRb[index];
-                if (Rb <= num)
+                if (Rb <= num || index == DataThepCot.lstRb.Count - 1)
                 {
                     if (index > 0)
                     {
@@ -954,7 +954,7 @@ namespace Load
             for (int index = 0; index < DataThepCot.lstRs.Count; ++index)
             {
                 double lstR = DataThepCot.lstRs[index];
-                if (Rs <= lstR)
+                if (Rs <= lstR || index == DataThepCot.lstRs.Count - 1)
                 {
                     if (index > 0)
                     {
@@ -1115,6 +1115,11 @@ namespace Load
             DataThepCot.HamLuongCotThepMax = MyExtension.Getdouble(txtHamLuongCotThepMax);
         }
 
+        private void txtBaoVe_TextChanged(object sender, EventArgs e)
+        {
+            DataThepCot.abv = MyExtension.Getdouble(txtBaoVe);
+        }
+
         private void btnXuatExcel_Click(object sender, EventArgs e)
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
@@ -1265,7 +1270,7 @@ namespace Load
             {
                 this.cboPhanTu.DataSource = (object)lst;
                 this.cboPhanTu.DisplayMember = "Name";
-                this.cboPhanTu.SelectedIndex = idPhanTu;
+                this.cboPhanTu.SelectedIndex = Math.Min(idPhanTu, lst.Count - 1);
             }
         }
 
@@ -1650,6 +1655,7 @@ namespace Load
             txtBaoVe.Name = "txtBaoVe";
             txtBaoVe.Size = new Size(37, 22);
             txtBaoVe.TabIndex = 17;
+            txtBaoVe.TextChanged += new EventHandler(this.txtBaoVe_TextChanged);
             // 
             // label30
             // 

@@ -42,6 +42,8 @@ namespace Load
         public static bool LocTang = false;
         public static bool LocPhanTu = false;
         public static string pathLuu = "";
+        public static string TangXuatExcel = "";
+        public static string CotXuatExcel = "";
 
         public static double[,] lstXiR = new double[,] { { 0.677, 0.658, 0.64, 0.613, 0.596, 0.570, 0.553, 0.532, 0.503, 0.487 }
                                         , { 0.655, 0.636, 0.617, 0.590, 0.573, 0.547, 0.530, 0.510, 0.480, 0.465 }
