@@ -1,11 +1,6 @@
-using BIMSoftLib.Forms;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
-using netDxf;
-using netDxf.Entities;
-using netDxf.Units;
 using System.Drawing;
-using System.Management;
 using System.Windows.Forms;
 namespace Load
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
-using DataCongTrinh;
 
 namespace Load
 {
@@ -16,7 +15,7 @@ namespace Load
             ss++;
             Vung = wsBiaTrong.Cells[ss, 1, ss, 8];
             Vung.Merge = true;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.TuVanThietKe;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.TuVanThietKe;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
             Vung.Style.Font.Bold = true;
             ss++;
@@ -31,7 +30,7 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.TieuDe;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.TieuDe;
             Vung.Style.Font.Bold = true;
             Vung.Style.Font.Size = 20;
             ss += 2;
@@ -40,7 +39,7 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.LoaiHoSo;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.LoaiHoSo;
             Vung.Style.Font.Bold = true;
             Vung.Style.Font.Size = 20;
             ss += 2;
@@ -54,7 +53,7 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.CongTrinh;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.CongTrinh;
             Vung.Style.Font.Bold = true;
             ss++;
             Vung = wsBiaTrong.Cells[ss, 1, ss, 2];
@@ -67,7 +66,7 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.ChuDauTu;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.ChuDauTu;
             Vung.Style.Font.Bold = true;
             ss++;
             Vung = wsBiaTrong.Cells[ss, 1, ss, 2];
@@ -80,7 +79,7 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.Huyen + " - " + CongTrinh.ThongTinCongTrinh.Tinh;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.Huyen + " - " + DataCongTrinh.CongTrinh.ThongTinCongTrinh.Tinh;
             Vung.Style.Font.Bold = true;
             ss += 2;
             Vung = wsBiaTrong.Cells[ss, 1, ss, 8];
@@ -99,14 +98,14 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.TuVanThietKe;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.TuVanThietKe;
             ss++;
             Vung = wsBiaTrong.Cells[ss, 2, ss, 3];
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
             Vung.Value = "Thiết kế:";
-            List<string> ListStringThietKe = CongTrinh.ThongTinCongTrinh.ThietKe.Split('\n').ToList();
+            List<string> ListStringThietKe = DataCongTrinh.CongTrinh.ThongTinCongTrinh.ThietKe.Split('\n').ToList();
             for (int i = 0; i < ListStringThietKe.Count; i++)
             {
                 Vung = wsBiaTrong.Cells[ss, 4, ss, 8];
@@ -125,7 +124,7 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.KiemTra;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.KiemTra;
             ss += 2;
             Vung = wsBiaTrong.Cells[ss, 1, ss, 4];
             Vung.Merge = true;
@@ -143,13 +142,13 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.ChuDauTu;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.ChuDauTu;
             Vung.Style.WrapText = true;
             Vung = wsBiaTrong.Cells[ss, 5, ff, 8];
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.TuVanThietKe;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.TuVanThietKe;
             Vung.Style.WrapText = true;
             ss = 45;
             DateTime NgayXuat = DateTime.Now;
@@ -157,7 +156,7 @@ namespace Load
             Vung.Merge = true;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
             Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.Tinh + " - " + NgayXuat.Year.ToString();
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.Tinh + " - " + NgayXuat.Year.ToString();
             Vung.Style.Font.Bold = true;
             ss++;
             wsBiaTrong.Cells[("A1:H" + ss.ToString())].Style.Border.BorderAround(ExcelBorderStyle.Thick);
@@ -178,14 +177,14 @@ namespace Load
         private void XuatThuyetMinh()
         {
             Vung = wsThuyetMinh.Cells[ss, 1];
-            Vung.Value = CongTrinh.ThongTinCongTrinh.TieuDe;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.TieuDe;
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
             Vung.Style.Font.Bold = true;
             Vung.Style.Font.Size = 16;
             ss++;
             Vung = wsThuyetMinh.Cells[ss, 1];
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Center;
-            Vung.Value = CongTrinh.ThongTinCongTrinh.LoaiHoSo;
+            Vung.Value = DataCongTrinh.CongTrinh.ThongTinCongTrinh.LoaiHoSo;
             Vung.Style.Font.Bold = true;
             Vung.Style.Font.Size = 14;
             if (eTieuChuanApDung)
@@ -193,11 +192,11 @@ namespace Load
                 ss++;
                 ss++;
                 Vung = wsThuyetMinh.Cells[ss, 1];
-                Vung.Value = CongTrinh.TieuChuanApDung.TieuDe;
+                Vung.Value = DataCongTrinh.CongTrinh.TieuChuanApDung.TieuDe;
                 Vung.Style.Font.Bold = true;
                 Vung.Style.WrapText = true;
                 Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
-                List<string> ListStringTieuChuan = CongTrinh.TieuChuanApDung.TieuChuan.Split('\n').ToList();
+                List<string> ListStringTieuChuan = DataCongTrinh.CongTrinh.TieuChuanApDung.TieuChuan.Split('\n').ToList();
                 for (int i = 0; i < ListStringTieuChuan.Count; i++)
                 {
                     ss++;
@@ -212,7 +211,7 @@ namespace Load
                 ss++;
                 ss++;
                 Vung = wsThuyetMinh.Cells[ss, 1];
-                Vung.Value = CongTrinh.VatLieuSuDung.TieuDe;
+                Vung.Value = DataCongTrinh.CongTrinh.VatLieuSuDung.TieuDe;
                 Vung.Style.Font.Bold = true;
                 Vung.Style.WrapText = true;
                 Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
@@ -221,7 +220,7 @@ namespace Load
                 Vung.Formula = "\"* Bê tông \"";
                 Vung.Style.Font.Bold = true;
                 Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
-                List<string> ListStringBeTong = CongTrinh.VatLieuSuDung.BeTong.Split('\n').ToList<string>();
+                List<string> ListStringBeTong = DataCongTrinh.CongTrinh.VatLieuSuDung.BeTong.Split('\n').ToList<string>();
                 for (int i = 0; i < ListStringBeTong.Count; i++)
                 {
                     ss++;
@@ -237,7 +236,7 @@ namespace Load
                 Vung.Formula = "\"* Cốt thép \"";
                 Vung.Style.Font.Bold = true;
                 Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
-                List<string> ListStringCotThep = CongTrinh.VatLieuSuDung.BeTong.Split('\n').ToList<string>();
+                List<string> ListStringCotThep = DataCongTrinh.CongTrinh.VatLieuSuDung.CotThep.Split('\n').ToList<string>();
                 for (int i = 0; i < ListStringCotThep.Count; i++)
                 {
                     ss++;
@@ -252,7 +251,7 @@ namespace Load
                 ss++;
                 ss++;
                 Vung = wsThuyetMinh.Cells[ss, 1];
-                Vung.Value = CongTrinh.GiaiPhapKetCau.TieuDe;
+                Vung.Value = DataCongTrinh.CongTrinh.GiaiPhapKetCau.TieuDe;
                 Vung.Style.Font.Bold = true;
                 Vung.Style.WrapText = true;
                 Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
@@ -262,7 +261,7 @@ namespace Load
                 Vung.Formula = "\"Giải pháp kết cấu \"";
                 Vung.Style.Font.Bold = true;
                 Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
-                List<string> ListStringGiaiPhap = CongTrinh.GiaiPhapKetCau.GiaiPhap.Split('\n').ToList<string>();
+                List<string> ListStringGiaiPhap = DataCongTrinh.CongTrinh.GiaiPhapKetCau.GiaiPhap.Split('\n').ToList<string>();
                 for (int i = 0; i < ListStringGiaiPhap.Count; i++)
                 {
                     ss++;
@@ -282,7 +281,7 @@ namespace Load
                 Vung.Formula = "\"Phương pháp tính\"";
                 Vung.Style.Font.Bold = true;
                 Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
-                List<string> ListStringPhuongPhapTinh = CongTrinh.GiaiPhapKetCau.PhuongPhapTinh.Split('\n').ToList<string>();
+                List<string> ListStringPhuongPhapTinh = DataCongTrinh.CongTrinh.GiaiPhapKetCau.PhuongPhapTinh.Split('\n').ToList<string>();
                 for (int i = 0; i < ListStringPhuongPhapTinh.Count; i++)
                 {
                     ss++;

@@ -13,7 +13,7 @@ namespace Load.Tests
             => new KichThuocTang { Ten = ten, Story = ten, ChieuCaoTang = h, Lx = 20, Ly = 30, M = m, HeSoApLucDong = zeta };
 
         // Dữ liệu như nhập từ ETABS: tầng từ trên xuống, 4 dạng dao động (1: X, 2: Y, 3: xoắn, 4: X với f > fL)
-        static void NapDuLieuEtabs()
+        internal static void NapDuLieuEtabs()
         {
             TaiGio g = new TaiGio { CotMatMong = 0, TrangThaiNhapDuLieu = "NhapEtabs" };
             g.lstKichThuocTang.Add(Tang("Story3", 3.5, "30", 0.678));
@@ -42,7 +42,7 @@ namespace Load.Tests
             return frm;
         }
 
-        static void ChayLaiGioDong(frmTaiGio frm)
+        internal static void ChayLaiGioDong(frmTaiGio frm)
         {
             Tim<TabControl>(frm, "tabControl2").SelectedIndex = 1;
             using (new HopThoai())

@@ -1,4 +1,3 @@
-using BIMSoftLib;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
 using System;

@@ -75,7 +75,6 @@ namespace Load
         private void btnDongY_Click(object sender, EventArgs e)
         {
 
-            ExcelPackage.LicenseContext = LicenseContext.NonCommercial;
             using (ExcelPackage package = new ExcelPackage())
             {
                 package.Workbook.Properties.Author = "publisher.example";
@@ -222,17 +221,17 @@ namespace Load
 
                 XuatToHop();
 
-                wsBiaTrong.PrinterSettings.PrintArea = wsBiaNgoai.Cells["A1:A" + ss];
-                wsBiaTrong.PrinterSettings.PaperSize = ePaperSize.A4;
-                wsBiaTrong.PrinterSettings.Orientation = eOrientation.Portrait;
-                wsBiaTrong.PrinterSettings.FitToHeight = 1;
-                wsBiaTrong.PrinterSettings.FitToWidth = 1;
-                wsBiaTrong.PrinterSettings.LeftMargin = 1;
-                wsBiaTrong.PrinterSettings.RightMargin = 0.3M;
-                wsBiaTrong.PrinterSettings.TopMargin = 0.75M;
-                wsBiaTrong.PrinterSettings.BottomMargin = 0.75M;
-                wsBiaTrong.PrinterSettings.HeaderMargin = 0.3M;
-                wsBiaTrong.PrinterSettings.FooterMargin = 0.3M;
+                wsTaiTrong.PrinterSettings.PrintArea = wsTaiTrong.Cells["A1:H" + ss];
+                wsTaiTrong.PrinterSettings.PaperSize = ePaperSize.A4;
+                wsTaiTrong.PrinterSettings.Orientation = eOrientation.Portrait;
+                wsTaiTrong.PrinterSettings.FitToHeight = 1;
+                wsTaiTrong.PrinterSettings.FitToWidth = 1;
+                wsTaiTrong.PrinterSettings.LeftMargin = 1;
+                wsTaiTrong.PrinterSettings.RightMargin = 0.3M;
+                wsTaiTrong.PrinterSettings.TopMargin = 0.75M;
+                wsTaiTrong.PrinterSettings.BottomMargin = 0.75M;
+                wsTaiTrong.PrinterSettings.HeaderMargin = 0.3M;
+                wsTaiTrong.PrinterSettings.FooterMargin = 0.3M;
 
                 //Cập nhật dòng hiện tại
                 ss = 1;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DataCongTrinh;
 using System.Drawing;
 using System.IO;
 using OfficeOpenXml.Style;
@@ -29,7 +28,7 @@ namespace Load
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
 
             ss++;
-            string AnhToanCanh = System.Windows.Forms.Application.StartupPath + "\\0.png";
+            string AnhToanCanh = Path.Combine(System.Windows.Forms.Application.StartupPath, "0.png");
             System.IO.FileInfo hinhanhtoancanh = new System.IO.FileInfo(AnhToanCanh);
             OfficeOpenXml.Drawing.ExcelPicture anhchuan = wsTaiTrong.Drawings.AddPicture("logotipo", hinhanhtoancanh);
             anhchuan.SetPosition(ss, 0, 1, 0);
@@ -208,9 +207,9 @@ namespace Load
             Vung.Merge = true;
             Vung.Value = "Cấp dẻo kết cấu";
 
-            Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
+            Vung = wsTaiTrong.Cells[ss, 3, ss, 8];
             Vung.Merge = true;
-            Vung.Value = DataCongTrinh.DataDongDat.lstCapDeoKetCau[DataCongTrinh.CongTrinh.TaiDongDat.IDCapDeoKetCau].Name;
+            Vung.Value = DataDongDat.lstCapDeoKetCau[DataCongTrinh.CongTrinh.TaiDongDat.IDCapDeoKetCau].Name;
             if (DataCongTrinh.CongTrinh.TaiDongDat.CapDeoKetCau == "DCL")
             {
 
@@ -218,7 +217,7 @@ namespace Load
                 Vung = wsTaiTrong.Cells[ss, 1, ss, 2];
                 Vung.Merge = true;
                 Vung.Value = "Hệ số ứng xử q ";
-                Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
+                Vung = wsTaiTrong.Cells[ss, 3, ss, 8];
                 Vung.Merge = true;
                 Vung.Value = DataCongTrinh.CongTrinh.TaiDongDat.HeSoUngXu_q;
 
@@ -238,7 +237,7 @@ namespace Load
                 Vung.Merge = true;
                 Vung.Value = "Loại kết cấu";
 
-                Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
+                Vung = wsTaiTrong.Cells[ss, 3, ss, 8];
                 Vung.Merge = true;
                 Vung.Value = DataCongTrinh.CongTrinh.TaiDongDat.LoaiKetCauDongDat;
 
@@ -249,14 +248,14 @@ namespace Load
                     ss++;
                     Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                     Vung.Merge = true;
-                    Vung.Value = DataCongTrinh.DataDongDat.lstHeKetCauDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDHeKetCauDongDat].Name;
+                    Vung.Value = DataDongDat.lstHeKetCauDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDHeKetCauDongDat].Name;
 
                     if (DataCongTrinh.CongTrinh.TaiDongDat.IDHeKetCauDongDat == 0)
                     {
                         ss++;
                         Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                         Vung.Merge = true;
-                        Vung.Value = DataCongTrinh.DataDongDat.lstLoaiNhaDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
+                        Vung.Value = DataDongDat.lstLoaiNhaDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
                              + " α0/α1 = " + DataCongTrinh.CongTrinh.TaiDongDat.TiSoAmpha;
                         if (DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat == 2)
                         {
@@ -269,7 +268,7 @@ namespace Load
                         ss++;
                         Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                         Vung.Merge = true;
-                        Vung.Value = DataCongTrinh.DataDongDat.lstLoaiNhaDongDat2[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
+                        Vung.Value = DataDongDat.lstLoaiNhaDongDat2[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
                          + " α0/α1 = " + DataCongTrinh.CongTrinh.TaiDongDat.TiSoAmpha;
                         if (DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat == 0)
                         {
@@ -348,7 +347,7 @@ namespace Load
                 Vung.Merge = true;
                 Vung.Value = "Loại kết cấu";
 
-                Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
+                Vung = wsTaiTrong.Cells[ss, 3, ss, 8];
                 Vung.Merge = true;
                 Vung.Value = DataCongTrinh.CongTrinh.TaiDongDat.LoaiKetCauDongDat;
 
@@ -359,14 +358,14 @@ namespace Load
                     ss++;
                     Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                     Vung.Merge = true;
-                    Vung.Value = DataCongTrinh.DataDongDat.lstHeKetCauDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDHeKetCauDongDat].Name;
+                    Vung.Value = DataDongDat.lstHeKetCauDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDHeKetCauDongDat].Name;
 
                     if (DataCongTrinh.CongTrinh.TaiDongDat.IDHeKetCauDongDat == 0)
                     {
                         ss++;
                         Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                         Vung.Merge = true;
-                        Vung.Value = DataCongTrinh.DataDongDat.lstLoaiNhaDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
+                        Vung.Value = DataDongDat.lstLoaiNhaDongDat1[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
                              + " α0/α1 = " + DataCongTrinh.CongTrinh.TaiDongDat.TiSoAmpha;
                         if (DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat == 2)
                         {
@@ -379,7 +378,7 @@ namespace Load
                         ss++;
                         Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                         Vung.Merge = true;
-                        Vung.Value = DataCongTrinh.DataDongDat.lstLoaiNhaDongDat2[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
+                        Vung.Value = DataDongDat.lstLoaiNhaDongDat2[DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat].Name
                          + " α0/α1 = " + DataCongTrinh.CongTrinh.TaiDongDat.TiSoAmpha;
                         if (DataCongTrinh.CongTrinh.TaiDongDat.IDLoaiNhaDongDat == 0)
                         {

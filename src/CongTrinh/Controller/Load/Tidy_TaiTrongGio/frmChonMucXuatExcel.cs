@@ -62,7 +62,7 @@ namespace Load
                 Vung.Style.WrapText = true;
 
 
-                wsTaiTrong.Column(ss).Width = 2 * heightRow;
+                wsTaiTrong.Row(ss).Height = 2 * heightRow;
 
                 ss++;
                 ss++;
@@ -472,6 +472,7 @@ namespace Load
 
                         for (int i = 0; i < DataCongTrinh.CongTrinh.TaiTrongGio.lstIDModeTinhToanX.Count; i++)
                         {
+                            NuXz = 1;
                             if (i == 0)
                             {
                                 NuXz = DataCongTrinh.CongTrinh.TaiTrongGio.NuX;

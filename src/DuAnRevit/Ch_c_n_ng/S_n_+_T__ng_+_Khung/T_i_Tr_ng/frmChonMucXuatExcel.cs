@@ -53,19 +53,19 @@ namespace Load
                         Vung.Merge = true;
                         Vung.Value = "- " + lop[j].TenLVL;
                         Vung = wsTaiTrong.Cells[ss, 4];
-                        Vung.Formula = lop[j].ChieuDay;
+                        Vung.Value = lop[j].ChieuDay.Getdouble();
                         Vung = wsTaiTrong.Cells[ss, 5];
                         if (lop[j].TrongLuongRieng.Getdouble() == 0)
                             Vung.Value = "";
                         else
                             Vung.Value = lop[j].TrongLuongRieng.Getdouble();
                         Vung = wsTaiTrong.Cells[ss, 6];
-                        Vung.Formula = lop[j].TaiTrongTieuChuan;
+                        Vung.Value = lop[j].TaiTrongTieuChuan.Getdouble();
                         Vung.Style.Numberformat.Format = "#,##0";
                         Vung = wsTaiTrong.Cells[ss, 7];
                         Vung.Value = lop[j].HeSoVuotTai.Getdouble();
                         Vung = wsTaiTrong.Cells[ss, 8];
-                        Vung.Formula = lop[j].TaiTrongTinhToan;
+                        Vung.Value = lop[j].TaiTrongTinhToan.Getdouble();
                         Vung.Style.Numberformat.Format = "#,##0";
 
                         Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
@@ -81,10 +81,10 @@ namespace Load
                     Vung = wsTaiTrong.Cells[ss, 1];
                     Vung.Value = "- Tổng trọng lượng các lớp hoàn thiện:";
                     Vung = wsTaiTrong.Cells[ss, 6];
-                    Vung.Formula = DataCongTrinh.CongTrinh.lstTinhTaiSan[i].TaiTrongTieuChuan;
+                    Vung.Value = DataCongTrinh.CongTrinh.lstTinhTaiSan[i].TaiTrongTieuChuan.Getdouble();
                     Vung.Style.Numberformat.Format = "#,##0";
                     Vung = wsTaiTrong.Cells[ss, 8];
-                    Vung.Formula = DataCongTrinh.CongTrinh.lstTinhTaiSan[i].TaiTrongTinhToan;
+                    Vung.Value = DataCongTrinh.CongTrinh.lstTinhTaiSan[i].TaiTrongTinhToan.Getdouble();
                     Vung.Style.Numberformat.Format = "#,##0";
                     Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                     Vung.Style.Font.Bold = true;
@@ -144,19 +144,19 @@ namespace Load
                         Vung.Merge = true;
                         Vung.Value = "- " + lop[j].TenLVL;
                         Vung = wsTaiTrong.Cells[ss, 4];
-                        Vung.Formula = lop[j].ChieuDay;
+                        Vung.Value = lop[j].ChieuDay.Getdouble();
                         Vung = wsTaiTrong.Cells[ss, 5];
                         if (lop[j].TrongLuongRieng.Getdouble() == 0)
                             Vung.Value = "";
                         else
                             Vung.Value = lop[j].TrongLuongRieng.Getdouble();
                         Vung = wsTaiTrong.Cells[ss, 6];
-                        Vung.Formula = lop[j].TaiTrongTieuChuan;
+                        Vung.Value = lop[j].TaiTrongTieuChuan.Getdouble();
                         Vung.Style.Numberformat.Format = "#,##0";
                         Vung = wsTaiTrong.Cells[ss, 7];
                         Vung.Value = lop[j].HeSoVuotTai.Getdouble();
                         Vung = wsTaiTrong.Cells[ss, 8];
-                        Vung.Formula = lop[j].TaiTrongTinhToan;
+                        Vung.Value = lop[j].TaiTrongTinhToan.Getdouble();
                         Vung.Style.Numberformat.Format = "#,##0";
 
                         Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
@@ -172,10 +172,10 @@ namespace Load
                     Vung = wsTaiTrong.Cells[ss, 1];
                     Vung.Value = "- Tải tường trên 1 mét dài (kG/m):";
                     Vung = wsTaiTrong.Cells[ss, 6];
-                    Vung.Formula = DataCongTrinh.CongTrinh.lstTinhTaiTuong[i].TaiTrongTieuChuan;
+                    Vung.Value = DataCongTrinh.CongTrinh.lstTinhTaiTuong[i].TaiTrongTieuChuan.Getdouble();
                     Vung.Style.Numberformat.Format = "#,##0";
                     Vung = wsTaiTrong.Cells[ss, 8];
-                    Vung.Formula = DataCongTrinh.CongTrinh.lstTinhTaiTuong[i].TaiTrongTinhToan;
+                    Vung.Value = DataCongTrinh.CongTrinh.lstTinhTaiTuong[i].TaiTrongTinhToan.Getdouble();
                     Vung.Style.Numberformat.Format = "#,##0";
                     Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                     Vung.Style.Font.Bold = true;
@@ -196,10 +196,10 @@ namespace Load
                         double TLTT = DataCongTrinh.CongTrinh.lstTinhTaiTuong[i].TaiTrongTinhToan.Getdouble();
                         double HSCua = DataCongTrinh.CongTrinh.lstTinhTaiTuong[i].ChieuCaoTuong[0].HeSoCua.Getdouble();
                         Vung = wsTaiTrong.Cells[ss, 6];
-                        Vung.Formula = (TLTC * HSCua.LamTron(true, 2)).ToString();
+                        Vung.Value = TLTC * HSCua.LamTron(true, 2);
                         Vung.Style.Numberformat.Format = "#,##0";
                         Vung = wsTaiTrong.Cells[ss, 8];
-                        Vung.Formula = (TLTT * HSCua.LamTron(true, 2)).ToString();
+                        Vung.Value = TLTT * HSCua.LamTron(true, 2);
                         Vung.Style.Numberformat.Format = "#,##0";
                         Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                         Vung.Style.Font.Bold = true;
@@ -244,18 +244,18 @@ namespace Load
                         {
                             ss++;
                             Vung = wsTaiTrong.Cells[ss, 4];
-                            Vung.Formula = lstChieuCao[k].ChieuCao;
+                            Vung.Value = lstChieuCao[k].ChieuCao.Getdouble();
                             Vung = wsTaiTrong.Cells[ss, 5];
-                            Vung.Formula = lstChieuCao[k].TaiTrongTieuChuan;
+                            Vung.Value = lstChieuCao[k].TaiTrongTieuChuan.Getdouble();
                             Vung.Style.Numberformat.Format = "#,##0";
                             Vung = wsTaiTrong.Cells[ss, 6];
-                            Vung.Formula = lstChieuCao[k].TaiTrongTinhToan;
+                            Vung.Value = lstChieuCao[k].TaiTrongTinhToan.Getdouble();
                             Vung.Style.Numberformat.Format = "#,##0";
                             Vung = wsTaiTrong.Cells[ss, 7];
                             Vung.Value = lstChieuCao[k].TaiTrongTieuChuanKeDenHeSoCua.Getdouble();
                             Vung.Style.Numberformat.Format = "#,##0";
                             Vung = wsTaiTrong.Cells[ss, 8];
-                            Vung.Formula = lstChieuCao[k].TaiTrongTinhToanKeDenHeSoCua;
+                            Vung.Value = lstChieuCao[k].TaiTrongTinhToanKeDenHeSoCua.Getdouble();
                             Vung.Style.Numberformat.Format = "#,##0";
                             Vung = wsTaiTrong.Cells[ss, 4, ss, 8];
                             Vung.Style.Border.Top.Style = OfficeOpenXml.Style.ExcelBorderStyle.Thin;
@@ -310,14 +310,14 @@ namespace Load
                     Vung = wsTaiTrong.Cells[ss, 4];
                     Vung.Value = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].TrongLuongNuoc.Getdouble();
                     Vung = wsTaiTrong.Cells[ss, 5];
-                    Vung.Formula = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].DienTichSan;
+                    Vung.Value = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].DienTichSan.Getdouble();
                     Vung = wsTaiTrong.Cells[ss, 6];
-                    Vung.Formula = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].TaiTrongTieuChuan;
+                    Vung.Value = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].TaiTrongTieuChuan.Getdouble();
                     Vung.Style.Numberformat.Format = "#,##0";
                     Vung = wsTaiTrong.Cells[ss, 7];
                     Vung.Value = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].HeSoVuotTai.Getdouble();
                     Vung = wsTaiTrong.Cells[ss, 8];
-                    Vung.Formula = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].TaiTrongTinhToan;
+                    Vung.Value = DataCongTrinh.CongTrinh.TaiTecNuoc.lstTecNuocMai[i].TaiTrongTinhToan.Getdouble();
                     Vung.Style.Numberformat.Format = "#,##0";
                     Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                     Vung.Style.Border.Top.Style = OfficeOpenXml.Style.ExcelBorderStyle.Thin;

@@ -1,8 +1,3 @@
-using BIMSoftLib;
-using BIMSoftLib.Load;
-using BIMSoftLib.ProgressCs;
-using BIMSoftLib.SectionCs;
-using Container;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
 using System.Drawing;
@@ -72,12 +67,12 @@ namespace Load
                         wsTaiTrong.Row(ss).Height = 2 * heightRow;
                     }
                     ss++;
+                }
                     // Hoạt tải tecnuoc
                     if (DataCongTrinh.CongTrinh.TaiTecNuoc.IDLoaiTaiCuaTecNuoc == 1 && eTecNuocMai)
                     {
-                        XuatHoatTai();
+                        XuatTecNuocMai();
                     }
-                }
             }
                 
         }

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OfficeOpenXml;
+using Xunit;
+
+namespace Load.Tests
+{
+    public class XuatExcelTaiTrongTests
+    {
+        static T Tim<T>(Control f, string ten) where T : Control => (T)f.Controls.Find(ten, true)[0];
+
+        static TaiTecNuoc TecNuoc(int idLoai) => new TaiTecNuoc(new List<TecNuocMai> { new TecNuocMai(0, "Téc nước dung tích 2000L", "2,000", "4", "500", "1.2", "600") }, idLoai);
+
+        // Mở frmChonMucXuatExcel như nút "Xuất Excel" của frmTinhToanTaiTrong, chỉ đánh dấu các mục cho trước (không cho: như form mở ra), bấm "Đồng ý"
+        static ExcelPackage XuatExcel(params string[] mucChon)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            frmChonMucXuatExcel frm = new frmChonMucXuatExcel();
+            frm.labDuongDan.Text = file;
+            frm.Show();
+            if (mucChon.Length > 0)
+                foreach (CheckBox chb in new[] { "groupBox1", "groupChonMucXUatExcel" }.SelectMany(g => Tim<GroupBox>(frm, g).Controls.OfType<CheckBox>()))
+                    chb.Checked = mucChon.Contains(chb.Name);
+            using (HopThoai hopThoai = new HopThoai(DialogResult.No))
+            {
+                Tim<Button>(frm, "btnDongY").PerformClick();
+                Assert.Contains(hopThoai.DaMo, x => x.Contains("Đã xuất excel xong"));
+            }
+            frm.Close();
+            return new ExcelPackage(new FileInfo(file));
+        }
+
+        static List<ExcelRangeBase> O(ExcelWorksheet ws) => ws.Cells.Where(c => c.Value != null || c.Formula != "").ToList();
+        static ExcelRangeBase O(ExcelWorksheet ws, string chu) => O(ws).First(c => (c.Value ?? c.Formula).ToString().Contains(chu));
+
+        [Fact]
+        public void XuatTatCaCacMuc_BonSheetVoiSoLieuCongTrinh()
+        {
+            GioDongDatTests.NapDuLieuEtabs();
+            DataTaiGio.TaiTrongGio.lstDangDaoDong[3].f = 1.25; // dạng X thứ hai cũng dưới fL: gió động theo phương X tính với 2 dạng
+            frmTaiGio frmGio = new frmTaiGio();
+            frmGio.Show();
+            GioDongDatTests.ChayLaiGioDong(frmGio);
+            frmGio.Close();
+            DataDongDat.TaiTrongDongDat = new DongDat();
+            frmDongDat frmDD = new frmDongDat();
+            frmDD.Show();
+            frmDD.Close();
+            // Ảnh công thức phổ 0.png được chép ra cạnh Load.exe; test host chạy từ thư mục khác nên đặt bản đã chép vào đó
+            string anh = Path.Combine(Application.StartupPath, "0.png");
+            if (!File.Exists(anh)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "0.png"), anh);
+
+            TinhTaiTuong tuong = DataTinhTaiTuong.lstTinhTaiTuong[0].DeepClone();
+            tuong.ChieuCaoTuong.Add(new ChieuCaoTuong { ChieuCao = "3.3", TaiTrongTieuChuan = "1,485", TaiTrongTinhToan = "1,669.14", HeSoCua = "0.8", TaiTrongTieuChuanKeDenHeSoCua = "1,188", TaiTrongTinhToanKeDenHeSoCua = "1,335.31" });
+            DataCongTrinh.CongTrinh = new CongTrinh
+            {
+                ThongTinCongTrinh = new ThongTinCongTrinh { CongTrinh = "Nhà ở A", ThietKe = "KS. Nguyễn Văn B\nKS. Trần Văn C" },
+                lstTinhTaiSan = DataTinhTaiSan.lstTinhTaiSan,
+                lstTinhTaiTuong = new List<TinhTaiTuong> { tuong },
+                lstHoatTai = DataHoatTai.lstHoatTai,
+                TaiTecNuoc = TecNuoc(0),
+                TaiTrongGio = DataTaiGio.TaiTrongGio,
+                TaiDongDat = DataDongDat.TaiTrongDongDat,
+                CoChieuCaoTuong = true,
+            };
+            CongTrinh ct = DataCongTrinh.CongTrinh;
+
+            using (ExcelPackage p = XuatExcel())
+            {
+                ExcelWorksheets ws = p.Workbook.Worksheets;
+                Assert.Equal(new[] { "Bìa ngoài", "Bìa trong", "TieuChuan&VatLieu&GiaiPhap", "Tải trọng" }, ws.Select(x => x.Name));
+                Assert.Equal("Nhà ở A", O(ws[1], "CÔNG TRÌNH").Offset(0, 2).Value);
+                Assert.Equal("KS. Trần Văn C", O(ws[2], "Thiết kế:").Offset(1, 2).Value);
+                Assert.Equal("'Bìa trong'!$A$1:$H$46", ws[2].PrinterSettings.PrintArea.FullAddress);
+                // Danh sách "* Cốt thép" in chữ của cốt thép, không in lại bê tông
+                Assert.Contains(ct.VatLieuSuDung.CotThep, O(ws[3], "* Cốt thép").Offset(1, 0).Formula);
+                Assert.Single(O(ws[3]), c => c.Formula.Contains(ct.VatLieuSuDung.BeTong));
+
+                ExcelWorksheet tt = ws[4];
+                Assert.StartsWith("'Tải trọng'!$A$1:$H$", tt.PrinterSettings.PrintArea.FullAddress);
+                Assert.Equal("* " + ct.lstTinhTaiSan[1].TenTT, O(tt, ct.lstTinhTaiSan[1].TenTT).Value);
+                // Tải tường theo chiều cao ≥ 1000 ghi thành số, không thành công thức "1,485"
+                ExcelRangeBase cao = O(tt, "Chiều cao tường (m)").Offset(2, 0);
+                Assert.Equal(new object[] { 3.3, 1485.0, 1669.14, 1188.0, 1335.31 }, Enumerable.Range(0, 5).Select(i => cao.Offset(0, i).Value));
+                int hoatTai = O(tt, "II. HOẠT TẢI").Start.Row;
+                Assert.True(O(tt, "Téc nước mái:").Start.Row < hoatTai);
+                Assert.Equal(600.0, O(tt, "- Téc nước dung tích 2000L").Offset(0, 7).Value);
+                Assert.Equal(ct.lstHoatTai[20].PhongChucNang, O(tt, ct.lstHoatTai[20].PhongChucNang).Value);
+
+                KichThuocTang tang = ct.TaiTrongGio.lstKichThuocTang[0];
+                Assert.Equal(tang.Tx, O(tt, "theo phương X:").Offset(2, 7).Value);
+                Assert.Equal(30, tt.Row(O(tt).First(c => c.Text.EndsWith("ν = ν1")).Start.Row).Height);
+                Assert.Equal(ct.TaiTrongGio.NuX, O(tt, "ν1x = ").Offset(0, 1).Value);
+                Assert.Equal(1.0, O(tt, "ν2x = ").Offset(0, 1).Value);
+                Assert.Equal(tang.lstWpjX[1], O(tt, "- Dao động 2:").Offset(2, 7).Value);
+
+                ExcelRangeBase capDeo = O(tt, "Cấp dẻo kết cấu");
+                Assert.Equal(1, capDeo.Start.Column);
+                Assert.Equal(DataDongDat.lstCapDeoKetCau[ct.TaiDongDat.IDCapDeoKetCau].Name, capDeo.Offset(0, 2).Value);
+                Assert.Equal(ct.TaiDongDat.LoaiKetCauDongDat, O(tt, "Loại kết cấu").Offset(0, 2).Value);
+                Assert.Equal(0.7058, O(tt, "Sd(T) (m/s2)").Offset(9, 0).Value);
+                Assert.Single(tt.Drawings);
+                Assert.NotNull(O(tt, "IV. TỔ HỢP TẢI TRỌNG"));
+            }
+        }
+
+        [Fact]
+        public void TecNuocLaHoatTai_InMotLanSauBangHoatTai()
+        {
+            DataCongTrinh.CongTrinh = new CongTrinh { lstHoatTai = DataHoatTai.lstHoatTai, TaiTecNuoc = TecNuoc(1) };
+
+            using (ExcelPackage p = XuatExcel("chbHoatTai", "chbTecNuocMai"))
+            {
+                ExcelWorksheet tt = p.Workbook.Worksheets["Tải trọng"];
+                Assert.DoesNotContain(O(tt), c => c.Text == "I. TĨNH TẢI");
+                ExcelRangeBase tec = Assert.Single(O(tt), c => c.Text == "Téc nước mái:");
+                int cuoiHoatTai = O(tt, DataHoatTai.lstHoatTai.Last().PhongChucNang).Start.Row;
+                Assert.Equal(cuoiHoatTai + 1, tec.Start.Row);
+                Assert.Equal(600.0, tec.Offset(2, 7).Value);
+            }
+        }
+    }
+}
