@@ -388,5 +388,79 @@ namespace Load
         };
 
         #endregion
+
+        #region Móng đơn
+
+        public static List<Column> colDiaChat = new List<Column>()
+        {
+            new Column("STT", "STT", 40, true),
+            new Column("Lop", "Lớp đất", 250),
+            new Column("ChieuDay", "Chiều dày\n(m)", 70),
+            new Column("DoSau", "Độ sâu\n(m)", 70, true),
+            new Column("TrongLuongRieng", "γ\n(T/m3)", 60),
+            new Column("GocMaSatTrong", "φ\n(độ)", 60),
+            new Column("LucDinh", "c\n(T/m2)", 60),
+            new Column("E", "E\n(T/m2)", 70),
+            new Column("DatThamNuoc", "Đất thấm nước", 70),
+            new Column("DungTrongBaoHoa", "γbh\n(T/m3)", 60),
+        };
+
+        public static List<Column> colMongDon = new List<Column>()
+        {
+            new Column("TenMong", "Tên móng", 80, true),
+            new Column("Point", "Point", 60, true),
+            new Column("ToHop", "Tổ hợp", 120, true),
+            new Column("N", "N\n(T)", 70, true),
+            new Column("Mx", "Mx\n(T.m)", 70, true),
+            new Column("My", "My\n(T.m)", 70, true),
+            new Column("Qx", "Qx\n(T)", 70, true),
+            new Column("Qy", "Qy\n(T)", 70, true),
+        };
+
+        public static List<Column> colMongDonNoiLucTieuChuan = new List<Column>()
+        {
+            new Column("TenMong", "Tên móng", 80, true),
+            new Column("Point", "Point", 60, true),
+            new Column("ToHop", "Tổ hợp", 120, true),
+            new Column("N", "Ntc\n(T)", 70, true),
+            new Column("Mx", "Mtcx\n(T.m)", 70, true),
+            new Column("My", "Mtcy\n(T.m)", 70, true),
+            new Column("Qx", "Qtcx\n(T)", 70, true),
+            new Column("Qy", "Qtcy\n(T)", 70, true),
+            new Column("Ptb", "Ptb\n(T/m2)", 70, true),
+            new Column("P1", "P1\n(T/m2)", 70, true),
+            new Column("P2", "P2\n(T/m2)", 70, true),
+            new Column("P3", "P3\n(T/m2)", 70, true),
+            new Column("P4", "P4\n(T/m2)", 70, true),
+            new Column("Pmax", "Ptcmax\n(T/m2)", 70, true),
+            new Column("Pmin", "Ptcmin\n(T/m2)", 70, true),
+            new Column("Pgl", "Pgl\n(T/m2)", 70, true),
+        };
+
+        public static List<Column> colTinhLun = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("STTLop", "Lớp đất", 50, true),
+            new Column("TrongLuongRieng", "γ\n(T/m3)", 60, true),
+            new Column("hi", "hi\n(m)", 60, true),
+            new Column("zi", "zi\n(m)", 60, true),
+            new Column("LchiaB", "L/B", 60, true),
+            new Column("_2ZichiaB", "2zi/B", 60, true),
+            new Column("E", "E\n(T/m2)", 70, true),
+            new Column("k", "ko", 60, true),
+            new Column("SicmaGayLunZi", "σgli\n(T/m2)", 70, true),
+            new Column("SicmaBanThanZi", "σbti\n(T/m2)", 70, true),
+            new Column("Si", "Si\n(cm)", 60, true),
+            new Column("NhanXet", "Nhận xét", 80, true),
+        };
+
+        public static List<Column> colPointMongDon = new List<Column>()
+        {
+            new Column("ID", "ID", 40, true, false),
+            new Column("Name", "Point", 80, true),
+            new Column("TenMong", "Tên móng", 80, true),
+        };
+
+        #endregion
     }
 }

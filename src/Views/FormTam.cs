@@ -3,6 +3,5 @@ using System.Windows.Forms;
 
 namespace Load
 {
-    public class frmTinhMongDon : Form { }
     public class frmTinhToanTaiTrong : Form { }
 }

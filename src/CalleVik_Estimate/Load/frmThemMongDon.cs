@@ -77,7 +77,7 @@ namespace Load
 
             DataMongDon.lstTenMongDon.Add(tenmong);
             ShowTenMong();
-            gridTenMong.Rows[gridTenMong.Rows.Count - 1].Cells["Name"].Selected = true;
+            gridTenMong.CurrentCell = gridTenMong.Rows[gridTenMong.Rows.Count - 1].Cells["Name"];
             txtTenMong.Clear();
             ShowPointCuaMong();
             gridTenMong.Focus();

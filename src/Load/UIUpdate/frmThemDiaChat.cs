@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Helper;
-using NorteNix.Classes.Common;
 
 namespace Load
 {
@@ -210,7 +208,6 @@ namespace Load
             if (chkDoSauNuocNgam.Checked)
             {
                 txtDoSauNuocNgam.Enabled = true;
-                DataMongDon.CoKSDC = true;
 
                 DataMongDon.CoNuocNgam = true;
                 DataMongDon.DoSauNuocNgam = txtDoSauNuocNgam.Getdouble();
@@ -219,7 +216,6 @@ namespace Load
             {
                 txtDoSauNuocNgam.Enabled = false;
 
-                DataMongDon.CoKSDC = false;
                 DataMongDon.CoNuocNgam = false;
             }
         }

@@ -51,7 +51,6 @@ namespace Load
 
         private void btnDongY_Click(object sender, EventArgs e)
         {
-            ExcelPackage.LicenseContext = LicenseContext.NonCommercial;
             using (ExcelPackage pck = new ExcelPackage())
             {
                 DialogResult result = MessageBox.Show("Quá trình xuất excel có thể mất chút thời gian, bạn vui lòng chờ đến khi có thông báo hoàn thành !", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -108,7 +107,7 @@ namespace Load
                 Vung.Style.Font.Bold = true;
             }
 
-            var imagePath = Application.StartupPath + @"\mongdon.png";
+            var imagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mongdon.png");
             FileInfo logo = new FileInfo(imagePath);
             ExcelPicture excelImage = wsThepMong.Drawings.AddPicture("logotipo", logo);
             excelImage.SetPosition(ss, 0, 7, 0);
@@ -1141,12 +1140,8 @@ namespace Load
             }
             ss += 1;
 
-            if (DataMongDon.lstTenMongDon[ID].NhanXetLun == "OK")
+            if (DataMongDon.lstTenMongDon[ID].NhanXetDamThung == "OK")
             {
-                Vung = wsThepMong.Cells[ss, 1, ss, 11];
-                Vung.Merge = true;
-                Vung.Value = "Điều kiện độ lún nền móng cho phép: S = Σ(βi *hi * σgli / Ei )  = " + DataMongDon.lstTenMongDon[ID].S + "cm < Sgh = " + DataMongDon.Sgh + "cm";
-                ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
                 Vung.Value = "Nhận xét: Thiết kế móng thỏa mãn điều kiện không đâm thủng";
@@ -1155,11 +1150,6 @@ namespace Load
             }
             else
             {
-                Vung = wsThepMong.Cells[ss, 1, ss, 11];
-                Vung.Merge = true;
-                Vung.Value = "Điều kiện độ lún nền móng cho phép: S = Σ(βi *hi * σgli / Ei )  = " + DataMongDon.lstTenMongDon[ID].S + "cm > Sgh = " + DataMongDon.Sgh + "cm";
-                Vung.Style.Font.Bold = true;
-                ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
                 Vung.Value = "Nhận xét: Thiết kế móng không thỏa mãn điều kiện không đâm thủng";
@@ -1247,7 +1237,7 @@ namespace Load
                 ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
-                Vung.Value = "Mô men tại mép cột M2 = Potb * Lng^2 * Lx / 2 = " + DataMongDon.lstTenMongDon[ID].Mx + "T.m";
+                Vung.Value = "Mô men tại mép cột M2 = Potb * Lng^2 * Lx / 2 = " + DataMongDon.lstTenMongDon[ID].My + "T.m";
                 ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
@@ -1269,7 +1259,7 @@ namespace Load
                 Vung.Merge = true;
                 Vung.Value = "Aytt = M2 / (0.9 * Rs * Ho) = " + DataMongDon.lstTenMongDon[ID].Aytt + "cm2";
                 ss += 1;
-                if (DataMongDon.lstTenMongDon[ID].NhanXetThepX == "OK")
+                if (DataMongDon.lstTenMongDon[ID].NhanXetThepY == "OK")
                 {
                     Vung = wsThepMong.Cells[ss, 1, ss, 11];
                     Vung.Merge = true;
@@ -1362,7 +1352,7 @@ namespace Load
                 ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
-                Vung.Value = "Mô men tại mép cột M2 = (Pong + 2 * Pomax) * Lng^2 * Lx / 6 = " + DataMongDon.lstTenMongDon[ID].Mx + "T.m";
+                Vung.Value = "Mô men tại mép cột M2 = (Pong + 2 * Pomax) * Lng^2 * Lx / 6 = " + DataMongDon.lstTenMongDon[ID].My + "T.m";
                 ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
@@ -1384,7 +1374,7 @@ namespace Load
                 Vung.Merge = true;
                 Vung.Value = "Aytt = M2 / (0.9 * Rs * Ho) = " + DataMongDon.lstTenMongDon[ID].Aytt + "cm2";
                 ss += 1;
-                if (DataMongDon.lstTenMongDon[ID].NhanXetThepX == "OK")
+                if (DataMongDon.lstTenMongDon[ID].NhanXetThepY == "OK")
                 {
                     Vung = wsThepMong.Cells[ss, 1, ss, 11];
                     Vung.Merge = true;
@@ -1476,7 +1466,7 @@ namespace Load
                 ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
-                Vung.Value = "Mô men tại mép cột M2 = (Pong + 2 * Pomax) * Lng^2 * Lx / 6 = " + DataMongDon.lstTenMongDon[ID].Mx + "T.m";
+                Vung.Value = "Mô men tại mép cột M2 = (Pong + 2 * Pomax) * Lng^2 * Lx / 6 = " + DataMongDon.lstTenMongDon[ID].My + "T.m";
                 ss += 1;
                 Vung = wsThepMong.Cells[ss, 1, ss, 11];
                 Vung.Merge = true;
@@ -1498,7 +1488,7 @@ namespace Load
                 Vung.Merge = true;
                 Vung.Value = "Aytt = M2 / (0.9 * Rs * Ho) = " + DataMongDon.lstTenMongDon[ID].Aytt + "cm2";
                 ss += 1;
-                if (DataMongDon.lstTenMongDon[ID].NhanXetThepX == "OK")
+                if (DataMongDon.lstTenMongDon[ID].NhanXetThepY == "OK")
                 {
                     Vung = wsThepMong.Cells[ss, 1, ss, 11];
                     Vung.Merge = true;
