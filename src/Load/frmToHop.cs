@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -7,7 +8,7 @@ namespace Load
 {
     public partial class frmToHop : Form
     {
-        /// <summary>Form gọi: "" (thép dầm), "TinhThepCot" (thép cột).</summary>
+        /// <summary>Form gọi: "" (thép dầm), "TinhThepCot" (thép cột), "TinhMongDon" (móng đơn).</summary>
         public string OpenFrom = "";
         private List<ToHop> lstToHop;
         private BindingSource bsToHop = new BindingSource();
@@ -21,6 +22,8 @@ namespace Load
         {
             if (OpenFrom == "TinhThepCot")
                 lstToHop = DataThepCot.lstToHop;
+            else if (OpenFrom == "TinhMongDon")
+                lstToHop = DataMongDon.lstToHop;
             else
                 lstToHop = DataThepDam.lstToHop;
 
@@ -40,6 +43,8 @@ namespace Load
             List<string> lstChon = lstToHop.Where(x => x.Chon).Select(x => x.Name).ToList();
             if (OpenFrom == "TinhThepCot")
                 LocToHopCot(lstChon);
+            else if (OpenFrom == "TinhMongDon")
+                DataMongDon.lstNoiLucTinhToanChanCotChon = new BindingList<NoiLucTinhToanChanCot>(DataMongDon.lstNoiLucTinhToanChanCot.Where(x => lstChon.Contains(x.ToHop)).ToList());
             else
                 LocToHopDam(lstChon);
             DialogResult = DialogResult.OK;

@@ -121,6 +121,24 @@ namespace Load.Tests
         }
 
         [Fact]
+        public void ToHop_ChonTH1_ChiConNoiLucCuaTH1()
+        {
+            NhapNoiLuc();
+            DatTenMong();
+            frmTinhMongDon frm = new frmTinhMongDon();
+            frm.Show();
+            using (HopThoai hopThoai = new HopThoai(xuLy: f => { if (f is frmToHop) { ThepDamTests.TichToHop(f, "TH1"); return false; } return true; }))
+            {
+                Tim<Button>(frm, "btnToHop").PerformClick();
+                Assert.Contains(hopThoai.DaMo, x => x.Contains("Đã lọc tổ hợp xong !"));
+            }
+            Assert.Equal(new[] { "TH1", "TH1" }, DataMongDon.lstNoiLucTinhToanChanCotChon.Select(x => x.ToHop));
+            Assert.Same(DataMongDon.lstNoiLucTinhToanChanCot[0], DataMongDon.lstNoiLucTinhToanChanCotChon[0]);
+            Assert.Equal(1, Tim<DataGridView>(frm, "gridMongDon").Rows.Count);
+            frm.Close();
+        }
+
+        [Fact]
         public void DiaChat_SuaChieuDayVaNuocNgam_DoSauCapNhatCheDoDatGiuNguyen()
         {
             NhapNoiLuc();
