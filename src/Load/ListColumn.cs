@@ -462,5 +462,20 @@ namespace Load
         };
 
         #endregion
+
+        #region Téc nước mái
+
+        public static List<Column> colTecNuocMai = new List<Column>()
+        {
+            new Column("ID", "ID", 50, true, false),
+            new Column("LoaiTecNuoc", "Loại téc nước", 200),
+            new Column("TrongLuongNuoc", "Tổng trọng lượng\n(daN)", 90),
+            new Column("DienTichSan", "Diện tích sàn\n(m2)", 80),
+            new Column("TaiTrongTieuChuan", "Tải tiêu chuẩn\n(daN/m2)", 90),
+            new Column("HeSoVuotTai", "Hệ số vượt tải", 70),
+            new Column("TaiTrongTinhToan", "Tải tính toán\n(daN/m2)", 90, true),
+        };
+
+        #endregion
     }
 }

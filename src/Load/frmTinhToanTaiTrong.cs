@@ -1,4 +1,3 @@
-using ModelPM;
 using System;
 using System.Windows.Forms;
 

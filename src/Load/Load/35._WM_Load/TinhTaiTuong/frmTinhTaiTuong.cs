@@ -271,7 +271,7 @@ namespace Load
             TinhTaiTuong tt_new = new TinhTaiTuong();
             int index_tt = gridTinhTaiTuong.CurrentRow.Index;
             tt_new = DataTinhTaiTuong.lstTinhTaiTuong[index_tt].DeepClone();
-            tt_new.MaTT = Common.MaTTS();
+            tt_new.MaTT = Common.MaTTT();
             tt_new.LopVatLieu = DataTinhTaiTuong.lstTinhTaiTuong[index_tt].LopVatLieu.DeepClone();
             tt_new.ChieuCaoTuong = DataTinhTaiTuong.lstTinhTaiTuong[index_tt].ChieuCaoTuong.DeepClone();
             DataTinhTaiTuong.lstTinhTaiTuong.Add(tt_new);
