@@ -210,7 +210,9 @@ namespace Load.Tests
             Assert.Equal(new[] { "OK", "NOT OK" }, new[] { m1.NhanXetThepX, m1.NhanXetThepY });
 
             Assert.Equal(2, Tim<DataGridView>(frm, "gridMongDon").Rows.Count);
+            Tim<TabControl>(frm, "tabControl1").SelectedIndex = 2;
             Assert.Equal(7, Tim<DataGridView>(frm, "gridTinhLun").Rows.Count);
+            Assert.False(Tim<DataGridView>(frm, "gridTinhLun").Columns["ID"].Visible);
             Assert.Contains("R = 25.79", Tim<Label>(frm, "labKetQua").Text);
             frm.Close();
         }

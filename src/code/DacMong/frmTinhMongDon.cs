@@ -109,6 +109,12 @@ namespace Load
             ShowMongDon();
         }
 
+        // Lưới trên trang chưa hiện được tạo lại cột khi trang hiện ra: định dạng lại.
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ShowMongDon();
+        }
+
         private void ThongSoMong_Changed(object sender, EventArgs e)
         {
             if (dangHienThi || DataMongDon.lstTenMongDon.Count == 0)
