@@ -139,7 +139,7 @@ namespace Load
             int i = gridTinhTaiSan.CurrentRow.Index;
 
             ShowTinhTaiSan();
-            gridTinhTaiSan.Rows[i].Cells["TenTT"].Selected = true;
+            gridTinhTaiSan.CurrentCell = gridTinhTaiSan.Rows[i].Cells["TenTT"];
         }
 
         private void btnThemTTS_Click(object sender, EventArgs e)

@@ -146,8 +146,7 @@ namespace Load.Tests
                 SuaO(frm, "gridLopVatLieu", 0, "ChieuDay", "30");
                 DataGridView grid = Tim<DataGridView>(frm, "gridLopVatLieu");
                 Assert.True(grid.Rows[0].Cells["TaiTrongTieuChuan"].ReadOnly);
-                // Lớp không có chiều dày: nhập thẳng tải tiêu chuẩn
-                ChonO(frm, "gridTinhTaiSan", 1, "TenTT");
+                // Lớp không có chiều dày: nhập thẳng tải tiêu chuẩn (sửa tiếp, không bấm lại sàn: vẫn là sàn đang chọn)
                 SuaO(frm, "gridLopVatLieu", 3, "TaiTrongTieuChuan", "50");
                 Assert.False(grid.Rows[3].Cells["TaiTrongTieuChuan"].ReadOnly);
             });

@@ -338,7 +338,7 @@ namespace Load
             }
             int index_ttt = gridTinhTaiTuong.CurrentRow.Index;
             this.ShowTinhTaiTuong();
-            gridTinhTaiTuong.Rows[index_ttt].Cells["TenTT"].Selected = true;
+            gridTinhTaiTuong.CurrentCell = gridTinhTaiTuong.Rows[index_ttt].Cells["TenTT"];
             this.ResetGridChieuCaoTuong();
         }
         private void ResetGridChieuCaoTuong()
