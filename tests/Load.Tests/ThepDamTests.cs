@@ -231,6 +231,26 @@ namespace Load.Tests
                 Assert.Equal(new object[] { "D1", "B1", 220.0, 500.0, "Gối", "COMB2", -12.0, 9.0 }, dong[0].Take(8));
                 Assert.Equal("3Φ20", dong[0][10]);
             }
+            File.Delete(file);
+
+            // Một dầm: dầm đầu danh sách (D1, tầng Story2) đang chọn sẵn
+            using (new HopThoai(DialogResult.No, tenFile: file, xuLy: f =>
+            {
+                if (!(f is frmXuatExcelDam)) return true;
+                Lay<RadioButton>(f, "rdoChonTang").Checked = true;
+                Lay<ComboBox>(f, "cboChonTang").SelectedItem = "Story2";
+                Lay<CheckBox>(f, "chkChonDam").Checked = true;
+                Lay<Button>(f, "btnDongY").PerformClick();
+                return false;
+            }))
+                Lay<Button>(frm, "btnXuatExcel").PerformClick();
+            using (ExcelPackage ep = new ExcelPackage(new FileInfo(file)))
+            {
+                ExcelWorksheet ws = ep.Workbook.Worksheets["Thép dầm"];
+                List<object> cot1 = Enumerable.Range(1, ws.Dimension.End.Row).Select(r => ws.Cells[r, 1].Value).ToList();
+                Assert.Equal(3, cot1.Count(x => x as string == "D1"));
+                Assert.DoesNotContain("D2", cot1);
+            }
             frm.Close();
             File.Delete(file);
         }

@@ -520,8 +520,8 @@ namespace Load
         private void frmXuatExcelDam_Load(object sender, EventArgs e)
         {
             cboChonTang.DataSource = DataThepDam.lstTang;
-            cboChonDam.DataSource = DataThepDam.lstTenDam;
             cboChonDam.DisplayMember = "Name";
+            cboChonDam.DataSource = DataThepDam.lstTenDam;
         }
 
         private void chkChonDam_CheckedChanged(object sender, EventArgs e)
