@@ -8,28 +8,42 @@ using Xunit;
 
 namespace Load.Tests
 {
-    public class XuatExcelTaiTrongTests
+    public class XuatExcelTaiTrongTests : IDisposable
     {
+        private readonly List<TinhTaiTuong> tinhTaiTuong = DataTinhTaiTuong.lstTinhTaiTuong;
+        private readonly TaiTecNuoc tecNuoc = DataTecNuocMai.TaiTecNuoc;
+
+        public void Dispose()
+        {
+            DataTinhTaiTuong.lstTinhTaiTuong = tinhTaiTuong;
+            DataTecNuocMai.TaiTecNuoc = tecNuoc;
+        }
+
         static T Tim<T>(Control f, string ten) where T : Control => (T)f.Controls.Find(ten, true)[0];
 
         static TaiTecNuoc TecNuoc(int idLoai) => new TaiTecNuoc(new List<TecNuocMai> { new TecNuocMai(0, "Téc nước dung tích 2000L", "2,000", "4", "500", "1.2", "600") }, idLoai);
 
-        // Mở frmChonMucXuatExcel như nút "Xuất Excel" của frmTinhToanTaiTrong, chỉ đánh dấu các mục cho trước (không cho: như form mở ra), bấm "Đồng ý"
+        // "Xuất Excel" của frmTinhToanTaiTrong: chọn file, rồi trên frmChonMucXuatExcel chỉ đánh dấu các mục cho trước
+        // (không cho: như form mở ra) và bấm "Đồng ý"
         static ExcelPackage XuatExcel(params string[] mucChon)
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
-            frmChonMucXuatExcel frm = new frmChonMucXuatExcel();
-            frm.labDuongDan.Text = file;
-            frm.Show();
-            if (mucChon.Length > 0)
-                foreach (CheckBox chb in new[] { "groupBox1", "groupChonMucXUatExcel" }.SelectMany(g => Tim<GroupBox>(frm, g).Controls.OfType<CheckBox>()))
-                    chb.Checked = mucChon.Contains(chb.Name);
-            using (HopThoai hopThoai = new HopThoai(DialogResult.No))
+            frmTinhToanTaiTrong hub = new frmTinhToanTaiTrong();
+            hub.Show();
+            using (HopThoai hopThoai = new HopThoai(DialogResult.No, file, f =>
             {
-                Tim<Button>(frm, "btnDongY").PerformClick();
+                if (!(f is frmChonMucXuatExcel chon)) return true;
+                if (mucChon.Length > 0)
+                    foreach (CheckBox chb in new[] { "groupBox1", "groupChonMucXUatExcel" }.SelectMany(g => Tim<GroupBox>(chon, g).Controls.OfType<CheckBox>()))
+                        chb.Checked = mucChon.Contains(chb.Name);
+                chon.BeginInvoke(new Action(() => Tim<Button>(chon, "btnDongY").PerformClick()));
+                return false;
+            }))
+            {
+                Tim<Button>(hub, "btnExportExcel").PerformClick();
                 Assert.Contains(hopThoai.DaMo, x => x.Contains("Đã xuất excel xong"));
             }
-            frm.Close();
+            hub.Close();
             return new ExcelPackage(new FileInfo(file));
         }
 
@@ -49,27 +63,19 @@ namespace Load.Tests
             frmDongDat frmDD = new frmDongDat();
             frmDD.Show();
             frmDD.Close();
-            // Ảnh công thức phổ 0.png được chép ra cạnh Load.exe; test host chạy từ thư mục khác nên đặt bản đã chép vào đó
-            string anh = Path.Combine(Application.StartupPath, "0.png");
-            if (!File.Exists(anh)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "0.png"), anh);
 
             TinhTaiTuong tuong = DataTinhTaiTuong.lstTinhTaiTuong[0].DeepClone();
             tuong.ChieuCaoTuong.Add(new ChieuCaoTuong { ChieuCao = "3.3", TaiTrongTieuChuan = "1,485", TaiTrongTinhToan = "1,669.14", HeSoCua = "0.8", TaiTrongTieuChuanKeDenHeSoCua = "1,188", TaiTrongTinhToanKeDenHeSoCua = "1,335.31" });
-            DataCongTrinh.CongTrinh = new CongTrinh
-            {
-                ThongTinCongTrinh = new ThongTinCongTrinh { CongTrinh = "Nhà ở A", ThietKe = "KS. Nguyễn Văn B\nKS. Trần Văn C" },
-                lstTinhTaiSan = DataTinhTaiSan.lstTinhTaiSan,
-                lstTinhTaiTuong = new List<TinhTaiTuong> { tuong },
-                lstHoatTai = DataHoatTai.lstHoatTai,
-                TaiTecNuoc = TecNuoc(0),
-                TaiTrongGio = DataTaiGio.TaiTrongGio,
-                TaiDongDat = DataDongDat.TaiTrongDongDat,
-                CoChieuCaoTuong = true,
-            };
-            CongTrinh ct = DataCongTrinh.CongTrinh;
-
+            DataTinhTaiTuong.lstTinhTaiTuong = new List<TinhTaiTuong> { tuong };
+            DataTecNuocMai.TaiTecNuoc = TecNuoc(0);
+            // Như frmMain_Load: bốn đối tượng thông tin công trình
+            DataThongTinCongTrinh.ThongTinCongTrinh = new ThongTinCongTrinh { CongTrinh = "Nhà ở A", ThietKe = "KS. Nguyễn Văn B\nKS. Trần Văn C" };
+            DataThongTinCongTrinh.TieuChuanApDung = new TieuChuanApDung();
+            DataThongTinCongTrinh.VatLieuSuDung = new VatLieuSuDung();
+            DataThongTinCongTrinh.GiaiPhapKetCau = new GiaiPhapKetCau();
             using (ExcelPackage p = XuatExcel())
             {
+                CongTrinh ct = DataCongTrinh.CongTrinh;
                 ExcelWorksheets ws = p.Workbook.Worksheets;
                 Assert.Equal(new[] { "Bìa ngoài", "Bìa trong", "TieuChuan&VatLieu&GiaiPhap", "Tải trọng" }, ws.Select(x => x.Name));
                 Assert.Equal("Nhà ở A", O(ws[1], "CÔNG TRÌNH").Offset(0, 2).Value);
@@ -110,7 +116,7 @@ namespace Load.Tests
         [Fact]
         public void TecNuocLaHoatTai_InMotLanSauBangHoatTai()
         {
-            DataCongTrinh.CongTrinh = new CongTrinh { lstHoatTai = DataHoatTai.lstHoatTai, TaiTecNuoc = TecNuoc(1) };
+            DataTecNuocMai.TaiTecNuoc = TecNuoc(1);
 
             using (ExcelPackage p = XuatExcel("chbHoatTai", "chbTecNuocMai"))
             {

@@ -28,7 +28,7 @@ namespace Load
             Vung.Style.HorizontalAlignment = ExcelHorizontalAlignment.Left;
 
             ss++;
-            string AnhToanCanh = Path.Combine(System.Windows.Forms.Application.StartupPath, "0.png");
+            string AnhToanCanh = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "0.png");
             System.IO.FileInfo hinhanhtoancanh = new System.IO.FileInfo(AnhToanCanh);
             OfficeOpenXml.Drawing.ExcelPicture anhchuan = wsTaiTrong.Drawings.AddPicture("logotipo", hinhanhtoancanh);
             anhchuan.SetPosition(ss, 0, 1, 0);
