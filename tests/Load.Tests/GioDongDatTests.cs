@@ -50,6 +50,21 @@ namespace Load.Tests
         }
 
         [Fact]
+        public void MoTuHub_TaiGioVaDongDat()
+        {
+            frmTinhToanTaiTrong hub = new frmTinhToanTaiTrong();
+            hub.Show();
+            using (HopThoai hopThoai = new HopThoai())
+            {
+                Tim<Button>(hub, "btnTaiGio").PerformClick();
+                Tim<Button>(hub, "btnDongDat").PerformClick();
+                Assert.Contains(hopThoai.DaMo, x => x.StartsWith("frmTaiGio|"));
+                Assert.Contains(hopThoai.DaMo, x => x.StartsWith("frmDongDat|"));
+            }
+            hub.Close();
+        }
+
+        [Fact]
         public void GioTinh_ThietLapVaChayLai_TinhZ_K_H_Wd_Tx()
         {
             DataTaiGio.TaiTrongGio = new TaiGio { CotMatMong = 0 };
