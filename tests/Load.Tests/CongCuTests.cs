@@ -4,16 +4,15 @@ using System.Linq;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
     public class CongCuTests
     {
-        private static T Lay<T>(Form frm, string ten) where T : Control => (T)frm.Controls.Find(ten, true)[0];
-
         private static void Nhap(Form frm, params string[] tenVaGiaTri)
         {
-            for (int i = 0; i < tenVaGiaTri.Length; i += 2) Lay<Control>(frm, tenVaGiaTri[i]).Text = tenVaGiaTri[i + 1];
+            for (int i = 0; i < tenVaGiaTri.Length; i += 2) Tim<Control>(frm, tenVaGiaTri[i]).Text = tenVaGiaTri[i + 1];
         }
 
         [Fact]
@@ -22,18 +21,18 @@ namespace Load.Tests
             frmNoiSuy frm = new frmNoiSuy();
             frm.Show();
             Nhap(frm, "txtX1", "10", "txtX2", "20", "txtx", "15", "txtGT1", "1", "txtGT2", "3");
-            Lay<Button>(frm, "btnTinhToan").PerformClick();
-            Assert.Equal("2.00", Lay<TextBox>(frm, "txtkq").Text);
-            Lay<NumericUpDown>(frm, "numLamTron").Value = 3;
-            Assert.Equal("2.000", Lay<TextBox>(frm, "txtkq").Text);
-            Lay<Button>(frm, "btnCopy").PerformClick();
+            Tim<Button>(frm, "btnTinhToan").PerformClick();
+            Assert.Equal("2.00", Tim<TextBox>(frm, "txtkq").Text);
+            Tim<NumericUpDown>(frm, "numLamTron").Value = 3;
+            Assert.Equal("2.000", Tim<TextBox>(frm, "txtkq").Text);
+            Tim<Button>(frm, "btnCopy").PerformClick();
             Assert.Equal("2.000", Clipboard.GetText());
 
-            Lay<TabControl>(frm, "tabControl1").SelectedIndex = 1;
+            Tim<TabControl>(frm, "tabControl1").SelectedIndex = 1;
             Nhap(frm, "txtcol1", "0", "txtcol2", "10", "txtrow1", "0", "txtrow2", "10", "txtcol1row1", "0", "txtcol2row1", "10",
                 "txtcol1row2", "40", "txtcol2row2", "50", "txtcolx", "5", "txtrowx", "2.5");
-            Lay<Button>(frm, "btnTinhToan2").PerformClick();
-            Assert.Equal("15.00", Lay<TextBox>(frm, "txtKq2").Text);
+            Tim<Button>(frm, "btnTinhToan2").PerformClick();
+            Assert.Equal("15.00", Tim<TextBox>(frm, "txtKq2").Text);
             frm.Close();
         }
 
@@ -45,9 +44,9 @@ namespace Load.Tests
             Nhap(frm, "txtX1", "10", "txtX2", "5", "txtGT1", "2", "txtGT2", "1");
             foreach (var (x, kq) in new[] { ("7", "1.40"), ("12", "2.00"), ("4", "1.00") })
             {
-                Lay<TextBox>(frm, "txtx").Text = x;
-                Lay<Button>(frm, "btnTinhToan").PerformClick();
-                Assert.Equal(kq, Lay<TextBox>(frm, "txtkq").Text);
+                Tim<TextBox>(frm, "txtx").Text = x;
+                Tim<Button>(frm, "btnTinhToan").PerformClick();
+                Assert.Equal(kq, Tim<TextBox>(frm, "txtkq").Text);
             }
             frm.Close();
         }
@@ -57,16 +56,16 @@ namespace Load.Tests
         {
             frmDoiDonVi frm = new frmDoiDonVi();
             frm.Show();
-            ComboBox cboTu = Lay<ComboBox>(frm, "cboTuDonVi"), cboSang = Lay<ComboBox>(frm, "cboSangDonVi");
+            ComboBox cboTu = Tim<ComboBox>(frm, "cboTuDonVi"), cboSang = Tim<ComboBox>(frm, "cboSangDonVi");
             cboTu.SelectedIndex = dataDonVi.lstApLuc.FindIndex(x => x.Name == "T/m2");
             cboSang.SelectedIndex = dataDonVi.lstApLuc.FindIndex(x => x.Name == "kN/m2");
             Nhap(frm, "txtGiaTri", "2");
-            Assert.Equal("20", Lay<TextBox>(frm, "txtKetQua").Text);
+            Assert.Equal("20", Tim<TextBox>(frm, "txtKetQua").Text);
 
-            Lay<ComboBox>(frm, "cboDaiLuong").SelectedIndex = 2;
+            Tim<ComboBox>(frm, "cboDaiLuong").SelectedIndex = 2;
             cboTu.SelectedIndex = dataDonVi.lstDoDai.FindIndex(x => x.Name == "m");
             cboSang.SelectedIndex = dataDonVi.lstDoDai.FindIndex(x => x.Name == "cm");
-            Assert.Equal("200", Lay<TextBox>(frm, "txtKetQua").Text);
+            Assert.Equal("200", Tim<TextBox>(frm, "txtKetQua").Text);
             frm.Close();
         }
 
@@ -75,7 +74,7 @@ namespace Load.Tests
         {
             frmBeTong frm = new frmBeTong();
             frm.Show();
-            DataGridView grid = Lay<DataGridView>(frm, "gridBeTong");
+            DataGridView grid = Tim<DataGridView>(frm, "gridBeTong");
             Assert.Equal(dataDonVi.lstBeTong.Count, grid.Rows.Count);
             Assert.Equal("B25", grid.Rows[8].Cells["Name"].Value);
             Assert.Equal(10.5, grid.Rows[8].Cells["Rbt"].Value);
@@ -87,7 +86,7 @@ namespace Load.Tests
         {
             frmCotThep frm = new frmCotThep();
             frm.Show();
-            DataGridView gridNhomThep = Lay<DataGridView>(frm, "gridNhomThep"), gridDuongKinh = Lay<DataGridView>(frm, "gridDuongKinhThep");
+            DataGridView gridNhomThep = Tim<DataGridView>(frm, "gridNhomThep"), gridDuongKinh = Tim<DataGridView>(frm, "gridDuongKinhThep");
             Assert.Equal(dataDonVi.lstNhomThep.Count, gridNhomThep.Rows.Count);
             Assert.Equal("CB400V", gridNhomThep.Rows[3].Cells["Name"].Value);
             Assert.Equal(3500.0, gridNhomThep.Rows[3].Cells["Rs"].Value);
@@ -103,24 +102,24 @@ namespace Load.Tests
             frmSoBoTietDien frm = new frmSoBoTietDien();
             frm.Show();
             Nhap(frm, "txtCanhNgan", "4.4", "txtChieuDaiDam", "6");
-            Assert.Equal("11.7-13.2", Lay<TextBox>(frm, "txtChieuDayTinhToan").Text);
-            Assert.Equal("14", Lay<TextBox>(frm, "txtChieuDayChon").Text);
-            Assert.Equal("50 - 75", Lay<TextBox>(frm, "txtHtt").Text);
-            Assert.Equal("60", Lay<TextBox>(frm, "txtHchon").Text);
-            Assert.Equal("22", Lay<TextBox>(frm, "txtBchon").Text);
+            Assert.Equal("11.7-13.2", Tim<TextBox>(frm, "txtChieuDayTinhToan").Text);
+            Assert.Equal("14", Tim<TextBox>(frm, "txtChieuDayChon").Text);
+            Assert.Equal("50 - 75", Tim<TextBox>(frm, "txtHtt").Text);
+            Assert.Equal("60", Tim<TextBox>(frm, "txtHchon").Text);
+            Assert.Equal("22", Tim<TextBox>(frm, "txtBchon").Text);
 
-            Lay<ComboBox>(frm, "cboBeTong").SelectedIndex = 6;
+            Tim<ComboBox>(frm, "cboBeTong").SelectedIndex = 6;
             Nhap(frm, "txtDienTichTruyenTai", "20", "txtSoTang", "5");
-            Assert.Equal("1148", Lay<TextBox>(frm, "txtDienTichCotTinhToan").Text);
-            Assert.Equal("52", Lay<TextBox>(frm, "txtH").Text);
+            Assert.Equal("1148", Tim<TextBox>(frm, "txtDienTichCotTinhToan").Text);
+            Assert.Equal("52", Tim<TextBox>(frm, "txtH").Text);
             Nhap(frm, "txtB", "30");
-            Assert.Equal("1560", Lay<TextBox>(frm, "txtDienTichChon").Text);
-            Assert.Equal("OK", Lay<Label>(frm, "labCheck").Text);
+            Assert.Equal("1560", Tim<TextBox>(frm, "txtDienTichChon").Text);
+            Assert.Equal("OK", Tim<Label>(frm, "labCheck").Text);
 
             Nhap(frm, "txtHbet", "30");
-            Assert.Equal("176", Lay<TextBox>(frm, "txtBbet").Text);
-            Assert.Equal("180", Lay<TextBox>(frm, "txtBbetChon").Text);
-            Assert.Equal("OK", Lay<Label>(frm, "lblBet").Text);
+            Assert.Equal("176", Tim<TextBox>(frm, "txtBbet").Text);
+            Assert.Equal("180", Tim<TextBox>(frm, "txtBbetChon").Text);
+            Assert.Equal("OK", Tim<Label>(frm, "lblBet").Text);
             frm.Close();
         }
 
@@ -130,15 +129,15 @@ namespace Load.Tests
             frmChieuDaiNeoThep frm = new frmChieuDaiNeoThep();
             frm.Show();
             Nhap(frm, "txtDuongKinhThep", "20");
-            Assert.Equal("210", Lay<TextBox>(frm, "txtCuongDoBamDinh").Text);
-            Assert.Equal("25D", Lay<TextBox>(frm, "txtChieuDaiNeoCoSo").Text);
-            Assert.Equal("25", Lay<TextBox>(frm, "txtLan").Text);
-            Assert.Equal("500", Lay<TextBox>(frm, "txtChieuDaiNeo").Text);
+            Assert.Equal("210", Tim<TextBox>(frm, "txtCuongDoBamDinh").Text);
+            Assert.Equal("25D", Tim<TextBox>(frm, "txtChieuDaiNeoCoSo").Text);
+            Assert.Equal("25", Tim<TextBox>(frm, "txtLan").Text);
+            Assert.Equal("500", Tim<TextBox>(frm, "txtChieuDaiNeo").Text);
 
-            Lay<ComboBox>(frm, "cboBeTong").SelectedIndex = 9;
-            Lay<ComboBox>(frm, "cboCotThep").SelectedIndex = 3;
-            Assert.Equal("38.04", Lay<TextBox>(frm, "txtLan").Text);
-            Assert.Contains("38.04 lần", Lay<TextBox>(frm, "txtKetLuan").Text);
+            Tim<ComboBox>(frm, "cboBeTong").SelectedIndex = 9;
+            Tim<ComboBox>(frm, "cboCotThep").SelectedIndex = 3;
+            Assert.Equal("38.04", Tim<TextBox>(frm, "txtLan").Text);
+            Assert.Contains("38.04 lần", Tim<TextBox>(frm, "txtKetLuan").Text);
             frm.Close();
         }
 
@@ -148,14 +147,14 @@ namespace Load.Tests
             frmChieuDaiNoiThep frm = new frmChieuDaiNoiThep();
             frm.Show();
             Nhap(frm, "txtDuongKinhThep", "20");
-            Assert.Equal("1.2", Lay<TextBox>(frm, "txtAmpha").Text);
-            Assert.Equal("30", Lay<TextBox>(frm, "txtLlap").Text);
-            Assert.Equal("600", Lay<TextBox>(frm, "txtChieuDaiNeo").Text);
+            Assert.Equal("1.2", Tim<TextBox>(frm, "txtAmpha").Text);
+            Assert.Equal("30", Tim<TextBox>(frm, "txtLlap").Text);
+            Assert.Equal("600", Tim<TextBox>(frm, "txtChieuDaiNeo").Text);
 
             Nhap(frm, "txtLuongThepNoi", "75");
-            Assert.Equal("1.6", Lay<TextBox>(frm, "txtAmpha").Text);
-            Assert.Equal("40", Lay<TextBox>(frm, "txtLlap").Text);
-            Assert.Equal("800", Lay<TextBox>(frm, "txtChieuDaiNeo").Text);
+            Assert.Equal("1.6", Tim<TextBox>(frm, "txtAmpha").Text);
+            Assert.Equal("40", Tim<TextBox>(frm, "txtLlap").Text);
+            Assert.Equal("800", Tim<TextBox>(frm, "txtChieuDaiNeo").Text);
             frm.Close();
         }
 
@@ -165,18 +164,18 @@ namespace Load.Tests
             frmChieuDaiNeoThep neo = new frmChieuDaiNeoThep();
             neo.Show();
             Nhap(neo, "txtDuongKinhThep", "20");
-            Lay<ComboBox>(neo, "cboTrangThaiLamViec").SelectedIndex = 1;
-            Assert.Equal("18.75D", Lay<TextBox>(neo, "txtChieuDaiNeoTTYC").Text);
-            Assert.Equal("18.75", Lay<TextBox>(neo, "txtLan").Text);
-            Assert.Equal("375", Lay<TextBox>(neo, "txtChieuDaiNeo").Text);
+            Tim<ComboBox>(neo, "cboTrangThaiLamViec").SelectedIndex = 1;
+            Assert.Equal("18.75D", Tim<TextBox>(neo, "txtChieuDaiNeoTTYC").Text);
+            Assert.Equal("18.75", Tim<TextBox>(neo, "txtLan").Text);
+            Assert.Equal("375", Tim<TextBox>(neo, "txtChieuDaiNeo").Text);
             neo.Close();
 
             frmChieuDaiNoiThep noi = new frmChieuDaiNoiThep();
             noi.Show();
-            Lay<ComboBox>(noi, "cboTrangThaiLamViec").SelectedIndex = 1;
-            Assert.Equal("0.9", Lay<TextBox>(noi, "txtAmpha").Text);
-            Assert.Equal("22.5D", Lay<TextBox>(noi, "txtChieuDaiNoiTTYC").Text);
-            Assert.Equal("22.5", Lay<TextBox>(noi, "txtLlap").Text);
+            Tim<ComboBox>(noi, "cboTrangThaiLamViec").SelectedIndex = 1;
+            Assert.Equal("0.9", Tim<TextBox>(noi, "txtAmpha").Text);
+            Assert.Equal("22.5D", Tim<TextBox>(noi, "txtChieuDaiNoiTTYC").Text);
+            Assert.Equal("22.5", Tim<TextBox>(noi, "txtLlap").Text);
             noi.Close();
         }
 
@@ -187,11 +186,11 @@ namespace Load.Tests
             {
                 string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
                 frm.Show();
-                Lay<ComboBox>(frm, "cboTrangThaiLamViec").SelectedIndex = 1;
-                string ketLuan = Lay<TextBox>(frm, "txtKetLuan").Text;
+                Tim<ComboBox>(frm, "cboTrangThaiLamViec").SelectedIndex = 1;
+                string ketLuan = Tim<TextBox>(frm, "txtKetLuan").Text;
                 using (HopThoai hopThoai = new HopThoai(tenFile: path))
                 {
-                    Lay<Button>(frm, "btnXuatExcel").PerformClick();
+                    Tim<Button>(frm, "btnXuatExcel").PerformClick();
                     Assert.Contains(hopThoai.DaMo, x => x.Contains("Đã xuất excel xong"));
                 }
                 using (ExcelPackage excel = new ExcelPackage(new FileInfo(path)))

@@ -1,13 +1,12 @@
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
     public class CotTronTests
     {
-        private static T Tim<T>(Form frm, string ten) where T : Control => (T)frm.Controls.Find(ten, true)[0];
-
         private static void Nhap(Form frm, params string[] tenVaGiaTri)
         {
             for (int i = 0; i < tenVaGiaTri.Length; i += 2)

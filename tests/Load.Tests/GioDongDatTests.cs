@@ -2,13 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
     public class GioDongDatTests
     {
-        static T Tim<T>(Control f, string ten) where T : Control => (T)f.Controls.Find(ten, true)[0];
-
         static KichThuocTang Tang(string ten, double h, string m = "0", double zeta = 0)
             => new KichThuocTang { Ten = ten, Story = ten, ChieuCaoTang = h, Lx = 20, Ly = 30, M = m, HeSoApLucDong = zeta };
 

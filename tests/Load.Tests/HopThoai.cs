@@ -48,6 +48,15 @@ namespace Load.Tests
             timer.Start();
         }
 
+        /// <summary>Tìm control theo tên trong form (kể cả control con).</summary>
+        public static T Tim<T>(Control f, string ten) where T : Control => (T)f.Controls.Find(ten, true)[0];
+
+        /// <summary>Gọi một phương thức riêng (handler) của form.</summary>
+        public static void Goi(object frm, string ten, params object[] thamSo)
+        {
+            frm.GetType().GetMethod(ten, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, thamSo);
+        }
+
         private static void TraLoiFile(Form f, string tenFile)
         {
             IEnumerable<Control> tatCa(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(tatCa(x)));

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
@@ -54,16 +55,6 @@ namespace Load.Tests
             DataMongDon.lstPointMongDon[1].TenMong = "M2";
             foreach (NoiLucTinhToanChanCot noiLuc in DataMongDon.lstNoiLucTinhToanChanCot)
                 noiLuc.TenMong = noiLuc.Point == 1 ? "M1" : "M2";
-        }
-
-        private static T Tim<T>(Control frm, string ten) where T : Control
-        {
-            return (T)frm.Controls.Find(ten, true)[0];
-        }
-
-        private static void GoiHam(object frm, string ten, params object[] thamSo)
-        {
-            frm.GetType().GetMethod(ten, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, thamSo);
         }
 
         // Mở form như frmMain, nhập kích thước móng M1 (2 x 2 m, sâu 1.5 m, cao 0.6 m, cổ cột 0.4 x 0.3 m,
@@ -148,7 +139,7 @@ namespace Load.Tests
                 if (!(f is frmThemDiaChat diaChat)) return true;
                 DataGridView grid = Tim<DataGridView>(diaChat, "gridSoLieuDiaChat");
                 grid.Rows[0].Cells["ChieuDay"].Value = 1.5;
-                GoiHam(diaChat, "gridSoLieuDiaChat_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["ChieuDay"].Index, 0));
+                Goi(diaChat, "gridSoLieuDiaChat_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["ChieuDay"].Index, 0));
                 CheckBox chkNuocNgam = Tim<CheckBox>(diaChat, "chkDoSauNuocNgam");
                 chkNuocNgam.Checked = true;
                 chkNuocNgam.Checked = false;

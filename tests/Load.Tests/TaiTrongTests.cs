@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
@@ -43,13 +44,6 @@ namespace Load.Tests
         }
 
         private static string FileMoi(string duoi) => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + duoi);
-
-        private static T Tim<T>(Form frm, string ten) where T : Control => (T)frm.Controls.Find(ten, true)[0];
-
-        private static void Goi(Form frm, string ten, params object[] thamSo)
-        {
-            frm.GetType().GetMethod(ten, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, thamSo);
-        }
 
         /// <summary>Bấm một ô như người dùng: ô hiện hành đổi rồi sự kiện CellClick.</summary>
         private static void ChonO(Form frm, string tenGrid, int hang, string cot)

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using Xunit;
+using static Load.Tests.HopThoai;
 using static Load.Tests.ThepDamTests;
 
 namespace Load.Tests
@@ -55,11 +56,11 @@ namespace Load.Tests
         {
             NapDuLieu();
             frmTinhThepCot frm = MoForm();
-            Lay<ComboBox>(frm, "cboBeTong").SelectedIndex = 9;
-            Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
+            Tim<ComboBox>(frm, "cboBeTong").SelectedIndex = 9;
+            Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
             // Rb = 1700 nằm trên cột 1700 của bảng, Rs = 43500 giữa hàng 40000 (0.528) và 51000 (0.493): ξR = 0.517
             Assert.Equal(new[] { "1700", "3250000", "43500", "43500", "20000000", "0.517" },
-                new[] { "txtRb", "txtEb", "txtRs", "txtRsc", "txtEs", "txtXiR" }.Select(x => Lay<TextBox>(frm, x).Text));
+                new[] { "txtRb", "txtEb", "txtRs", "txtRsc", "txtEs", "txtXiR" }.Select(x => Tim<TextBox>(frm, x).Text));
             Assert.Equal((1700.0, 43500.0, 0.517), (DataThepCot.Rb, DataThepCot.Rs, DataThepCot.XiR));
             frm.Close();
         }
@@ -69,8 +70,8 @@ namespace Load.Tests
         {
             NapDuLieu();
             frmTinhThepCot frm = MoForm();
-            Lay<ComboBox>(frm, "cboBeTong").SelectedIndex = 15;
-            Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex = 0;
+            Tim<ComboBox>(frm, "cboBeTong").SelectedIndex = 15;
+            Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex = 0;
             // B60 (Rb = 3300 > 3000), CB240T (Rs = 21000 < 22500): ô cuối của hàng đầu
             Assert.Equal(0.487, DataThepCot.XiR);
             frm.Close();
@@ -82,12 +83,12 @@ namespace Load.Tests
             NapDuLieu();
             frmTinhThepCot frm = MoForm();
             using (new HopThoai(xuLy: f => { if (f is frmToHop) { TichToHop(f, "COMB1", "COMB2"); return false; } return true; }))
-                Lay<Button>(frm, "btnToHop").PerformClick();
+                Tim<Button>(frm, "btnToHop").PerformClick();
             List<ThepCot> lst = DataThepCot.lstThepCotTinhToan;
             Assert.Equal(18, lst.Count);
             Assert.Equal(new[] { 200.0, 178, 198 }, lst.Take(3).Select(x => x.N));
             Assert.All(lst, x => Assert.Contains(x, DataThepCot.lstThepCot));
-            Assert.Equal(18, Lay<DataGridView>(frm, "gridThepCot").Rows.Count);
+            Assert.Equal(18, Tim<DataGridView>(frm, "gridThepCot").Rows.Count);
 
             ChonToHop("TinhThepCot", "COMB1");
             Assert.Equal(new[] { 180.0, 178 }, DataThepCot.lstThepCotTinhToan.Take(2).Select(x => x.N));
@@ -103,21 +104,21 @@ namespace Load.Tests
             using (new HopThoai(xuLy: f =>
             {
                 if (!(f is frmThemTenCot)) return true;
-                Lay<TextBox>(f, "txtTenCot").Text = "K1";
-                Lay<Button>(f, "btnThemTenCot").PerformClick();
-                Lay<DataGridView>(f, "gridPhanTu").SelectAll();
-                Lay<Button>(f, "btnThemPhanTu").PerformClick();
-                DataGridView gridCuaCot = Lay<DataGridView>(f, "gridPhanTuCuaCot");
+                Tim<TextBox>(f, "txtTenCot").Text = "K1";
+                Tim<Button>(f, "btnThemTenCot").PerformClick();
+                Tim<DataGridView>(f, "gridPhanTu").SelectAll();
+                Tim<Button>(f, "btnThemPhanTu").PerformClick();
+                DataGridView gridCuaCot = Tim<DataGridView>(f, "gridPhanTuCuaCot");
                 gridCuaCot.ClearSelection();
                 gridCuaCot.Rows[1].Selected = true;
-                Lay<Button>(f, "btnXoaPhanTu").PerformClick();
-                Lay<Button>(f, "btnOK").PerformClick();
+                Tim<Button>(f, "btnXoaPhanTu").PerformClick();
+                Tim<Button>(f, "btnOK").PerformClick();
                 return false;
             }))
-                Lay<Button>(frm, "btnTenCot").PerformClick();
+                Tim<Button>(frm, "btnTenCot").PerformClick();
             Assert.Equal(new[] { "K1", "", "K1" }, DataThepCot.lstPhanTu.Select(x => x.TenCot));
             Assert.All(DataThepCot.lstThepCot, x => Assert.Equal(x.PhanTu == "C2" ? "" : "K1", x.TenCot));
-            Assert.Equal("K1", Lay<ComboBox>(frm, "cboTenCot").Text);
+            Assert.Equal("K1", Tim<ComboBox>(frm, "cboTenCot").Text);
             frm.Close();
         }
 
@@ -127,12 +128,12 @@ namespace Load.Tests
             NapDuLieu();
             ChonToHop("TinhThepCot", "COMB1", "COMB2");
             frmTinhThepCot frm = MoForm();
-            Lay<Button>(frm, "btnRun").PerformClick();
+            Tim<Button>(frm, "btnRun").PerformClick();
             Assert.All(DataThepCot.lstThepCotTinhToan, x => Assert.True(x.Att > 0 && x.CxChiaCy == "OK"));
             double att = DataThepCot.lstThepCotTinhToan[0].Att;
             // λy = Loy/(0.288.Cy) = 4200/86.4 > 28: My được nhân hệ số uốn dọc, Att tăng
             GoO(frm, "gridThepCot", 0, ("Loy", 4.2));
-            Lay<Button>(frm, "btnRun").PerformClick();
+            Tim<Button>(frm, "btnRun").PerformClick();
             Assert.True(DataThepCot.lstThepCotTinhToan[0].Att > att);
             frm.Close();
         }
@@ -143,8 +144,8 @@ namespace Load.Tests
             NapDuLieu();
             ChonToHop("TinhThepCot", "COMB1", "COMB2");
             frmTinhThepCot frm = MoForm();
-            Lay<Button>(frm, "btnRun").PerformClick();
-            Lay<TextBox>(frm, "txtBaoVe").Text = "40";
+            Tim<Button>(frm, "btnRun").PerformClick();
+            Tim<TextBox>(frm, "txtBaoVe").Text = "40";
             GoO(frm, "gridThepCot", 0, ("n1", "6"), ("D1", "20"));
             List<ThepCot> lst = DataThepCot.lstThepCotChon;
             Assert.Equal((1885.0, 1.57, "50"), (lst[0].Atk, lst[0].HamLuongCotThep, lst[0].a));
@@ -159,9 +160,9 @@ namespace Load.Tests
             NapDuLieu();
             ChonToHop("TinhThepCot", "COMB1", "COMB2");
             frmTinhThepCot frm = MoForm();
-            Lay<TextBox>(frm, "txtHamLuongCotThepMin").Text = "6";
-            Lay<TextBox>(frm, "txtHamLuongCotThepMax").Text = "1";
-            Lay<Button>(frm, "btnRun").PerformClick();
+            Tim<TextBox>(frm, "txtHamLuongCotThepMin").Text = "6";
+            Tim<TextBox>(frm, "txtHamLuongCotThepMax").Text = "1";
+            Tim<Button>(frm, "btnRun").PerformClick();
             Assert.All(DataThepCot.lstThepCotTinhToan, x => Assert.Equal(7200, x.Att));
             GoO(frm, "gridThepCot", 0, ("n1", "24"), ("D1", "20"));
             Assert.Equal("NOT OK", DataThepCot.lstThepCotChon[0].Test);
@@ -175,15 +176,15 @@ namespace Load.Tests
             ChonToHop("TinhThepCot", "COMB1", "COMB2");
             DatTenCot();
             frmTinhThepCot frm = MoForm();
-            Lay<CheckBox>(frm, "chkTenCot").Checked = true;
-            Lay<CheckBox>(frm, "chkPhanTu").Checked = true;
-            Lay<ComboBox>(frm, "cboPhanTu").SelectedIndex = 1;
-            Lay<ComboBox>(frm, "cboTenCot").SelectedIndex = 1;
-            Assert.Equal("C3", Lay<ComboBox>(frm, "cboPhanTu").Text);
-            DataGridView grid = Lay<DataGridView>(frm, "gridThepCot");
+            Tim<CheckBox>(frm, "chkTenCot").Checked = true;
+            Tim<CheckBox>(frm, "chkPhanTu").Checked = true;
+            Tim<ComboBox>(frm, "cboPhanTu").SelectedIndex = 1;
+            Tim<ComboBox>(frm, "cboTenCot").SelectedIndex = 1;
+            Assert.Equal("C3", Tim<ComboBox>(frm, "cboPhanTu").Text);
+            DataGridView grid = Tim<DataGridView>(frm, "gridThepCot");
             Assert.Equal(6, grid.Rows.Count);
             Assert.False(grid.Columns["Cx"].ReadOnly);
-            Lay<CheckBox>(frm, "chkTang").Checked = true;
+            Tim<CheckBox>(frm, "chkTang").Checked = true;
             Assert.Equal(3, grid.Rows.Count);
             frm.Close();
         }
@@ -196,20 +197,20 @@ namespace Load.Tests
             DatTenCot();
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ThepCot");
             frmTinhThepCot frm = MoForm();
-            Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
-            Lay<TextBox>(frm, "txtBaoVe").Text = "40";
+            Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
+            Tim<TextBox>(frm, "txtBaoVe").Text = "40";
             GoO(frm, "gridThepCot", 0, ("n1", "8"), ("D1", "20"));
             using (new HopThoai(tenFile: file))
-                Lay<Button>(frm, "btnSave").PerformClick();
+                Tim<Button>(frm, "btnSave").PerformClick();
 
-            Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex = 0;
-            Lay<TextBox>(frm, "txtBaoVe").Text = "25";
+            Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex = 0;
+            Tim<TextBox>(frm, "txtBaoVe").Text = "25";
             DataThepCot.lstThepCotTinhToan = new List<ThepCot>();
             DataThepCot.lstTenCot = new BindingList<TenCot>();
-            Lay<TextBox>(frm, "txtPath").Text = "";
+            Tim<TextBox>(frm, "txtPath").Text = "";
             using (new HopThoai(DialogResult.No, tenFile: file))
-                Lay<Button>(frm, "btnOpen").PerformClick();
-            Assert.Equal((4, "43500", 40.0), (Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex, Lay<TextBox>(frm, "txtRs").Text, DataThepCot.abv));
+                Tim<Button>(frm, "btnOpen").PerformClick();
+            Assert.Equal((4, "43500", 40.0), (Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex, Tim<TextBox>(frm, "txtRs").Text, DataThepCot.abv));
             Assert.Equal(18, DataThepCot.lstThepCotTinhToan.Count);
             Assert.Equal(new[] { "K1", "K2" }, DataThepCot.lstTenCot.Select(x => x.Name));
             Assert.Equal("8", DataThepCot.lstThepCotTinhToan[0].n1);
@@ -230,13 +231,13 @@ namespace Load.Tests
             using (new HopThoai(DialogResult.No, tenFile: file, xuLy: f =>
             {
                 if (!(f is frmXuatExcelCot)) return true;
-                Lay<ComboBox>(f, "cboChonTang").SelectedIndex = 1;
-                Lay<CheckBox>(f, "chkChonCot").Checked = true;
-                Lay<ComboBox>(f, "cboChonCot").SelectedIndex = 0;
-                Lay<Button>(f, "btnDongY").PerformClick();
+                Tim<ComboBox>(f, "cboChonTang").SelectedIndex = 1;
+                Tim<CheckBox>(f, "chkChonCot").Checked = true;
+                Tim<ComboBox>(f, "cboChonCot").SelectedIndex = 0;
+                Tim<Button>(f, "btnDongY").PerformClick();
                 return false;
             }))
-                Lay<Button>(frm, "btnXuatExcel").PerformClick();
+                Tim<Button>(frm, "btnXuatExcel").PerformClick();
             using (ExcelPackage ep = new ExcelPackage(new FileInfo(file)))
             {
                 ExcelWorksheet ws = ep.Workbook.Worksheets["Thép cột"];

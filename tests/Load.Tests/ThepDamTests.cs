@@ -7,13 +7,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
     public class ThepDamTests
     {
-        internal static T Lay<T>(Control frm, string ten) where T : Control => (T)frm.Controls.Find(ten, true)[0];
-
         // Điền DataThepDam như NhapTuEtabs: hai tầng, ba phần tử, hai tổ hợp, ba trạm (0, 3, 6 m), B×H = 220×500.
         internal static void NapDuLieu()
         {
@@ -54,9 +53,9 @@ namespace Load.Tests
 
         internal static void TichToHop(Form frm, params string[] chon)
         {
-            foreach (DataGridViewRow row in Lay<DataGridView>(frm, "gridToHop").Rows)
+            foreach (DataGridViewRow row in Tim<DataGridView>(frm, "gridToHop").Rows)
                 row.Cells["Chon"].Value = chon.Contains(row.Cells["Name"].Value.ToString());
-            Lay<Button>(frm, "btnDongY").PerformClick();
+            Tim<Button>(frm, "btnDongY").PerformClick();
         }
 
         private static frmThepDam MoForm()
@@ -69,11 +68,10 @@ namespace Load.Tests
         // Gõ số liệu vào ô như người dùng rồi gọi CellEndEdit của form.
         internal static void GoO(Form frm, string tenGrid, int dong, params (string cot, object giaTri)[] o)
         {
-            DataGridView grid = Lay<DataGridView>(frm, tenGrid);
+            DataGridView grid = Tim<DataGridView>(frm, tenGrid);
             foreach (var (cot, giaTri) in o)
                 grid.Rows[dong].Cells[cot].Value = giaTri;
-            frm.GetType().GetMethod(tenGrid + "_CellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(frm, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns[o.Last().cot].Index, dong) });
+            Goi(frm, tenGrid + "_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns[o.Last().cot].Index, dong));
         }
 
         [Fact]
@@ -81,11 +79,11 @@ namespace Load.Tests
         {
             NapDuLieu();
             frmThepDam frm = MoForm();
-            Lay<ComboBox>(frm, "cboBeTong").SelectedIndex = 9;
-            Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
-            Lay<ComboBox>(frm, "cboThepDai").SelectedIndex = 1;
+            Tim<ComboBox>(frm, "cboBeTong").SelectedIndex = 9;
+            Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
+            Tim<ComboBox>(frm, "cboThepDai").SelectedIndex = 1;
             Assert.Equal(new[] { "1700", "115", "3250000", "43500", "43500", "20000000", "0.49", "1.93", "26000", "21000" },
-                new[] { "txtRb", "txtRbt", "txtEb", "txtRs", "txtRsc", "txtEs", "txtXiR", "txtHamLuongCotThepMax", "txtRs10", "txtRsw10" }.Select(x => Lay<TextBox>(frm, x).Text));
+                new[] { "txtRb", "txtRbt", "txtEb", "txtRs", "txtRsc", "txtEs", "txtXiR", "txtHamLuongCotThepMax", "txtRs10", "txtRsw10" }.Select(x => Tim<TextBox>(frm, x).Text));
             Assert.Equal((1700.0, 43500.0, 0.49, 21000.0, 4, 1), (DataThepDam.Rb, DataThepDam.Rs, DataThepDam.XiR, DataThepDam.Rsw10, DataThepDam.IDThep, DataThepDam.IDThep10));
             frm.Close();
         }
@@ -96,7 +94,7 @@ namespace Load.Tests
             NapDuLieu();
             frmThepDam frm = MoForm();
             using (new HopThoai(xuLy: f => { if (f is frmToHop) { TichToHop(f, "COMB1", "COMB2"); return false; } return true; }))
-                Lay<Button>(frm, "btnToHop").PerformClick();
+                Tim<Button>(frm, "btnToHop").PerformClick();
             List<ThepDam> lst = DataThepDam.lstThepDamTinhToan;
             Assert.Equal(9, lst.Count);
             Assert.Equal(new[] { "Gối", "Nhịp", "Gối" }, lst.Take(3).Select(x => x.ViTri));
@@ -104,7 +102,7 @@ namespace Load.Tests
             Assert.Equal(new[] { 9.0, 1, -10 }, lst.Take(3).Select(x => x.Q));
             Assert.Equal(new[] { "B1", "B1", "B1", "B2", "B2", "B2", "B1" }, lst.Take(7).Select(x => x.PhanTu));
             Assert.All(lst, x => Assert.Contains(x, DataThepDam.lstThepDam));
-            Assert.Equal(6, Lay<DataGridView>(frm, "gridThepDam").Rows.Count);
+            Assert.Equal(6, Tim<DataGridView>(frm, "gridThepDam").Rows.Count);
 
             ChonToHop("", "COMB1");
             Assert.Equal(new[] { -10.0, 6, -8 }, DataThepDam.lstThepDamTinhToan.Take(3).Select(x => x.M));
@@ -121,23 +119,23 @@ namespace Load.Tests
             using (new HopThoai(xuLy: f =>
             {
                 if (!(f is frmThemTenDam)) return true;
-                Lay<TextBox>(f, "txtTenDam").Text = "D1";
-                Lay<Button>(f, "btnThemTenDam").PerformClick();
-                DataGridView gridPhanTu = Lay<DataGridView>(f, "gridPhanTu");
+                Tim<TextBox>(f, "txtTenDam").Text = "D1";
+                Tim<Button>(f, "btnThemTenDam").PerformClick();
+                DataGridView gridPhanTu = Tim<DataGridView>(f, "gridPhanTu");
                 gridPhanTu.SelectAll();
-                Lay<Button>(f, "btnThemPhanTu").PerformClick();
+                Tim<Button>(f, "btnThemPhanTu").PerformClick();
                 Assert.Equal(0, gridPhanTu.Rows.Count);
-                DataGridView gridCuaDam = Lay<DataGridView>(f, "gridPhanTuCuaDam");
+                DataGridView gridCuaDam = Tim<DataGridView>(f, "gridPhanTuCuaDam");
                 gridCuaDam.ClearSelection();
                 gridCuaDam.Rows[1].Selected = true;
-                Lay<Button>(f, "btnXoaPhanTu").PerformClick();
-                Lay<Button>(f, "btnOK").PerformClick();
+                Tim<Button>(f, "btnXoaPhanTu").PerformClick();
+                Tim<Button>(f, "btnOK").PerformClick();
                 return false;
             }))
-                Lay<Button>(frm, "btnTenDam").PerformClick();
+                Tim<Button>(frm, "btnTenDam").PerformClick();
             Assert.Equal(new[] { "D1", "", "" }, DataThepDam.lstPhanTu.Select(x => x.TenDam));
             Assert.All(DataThepDam.lstThepDamTinhToan, x => Assert.Equal(x.Tang == "Story2" && x.PhanTu == "B1" ? "D1" : "", x.TenDam));
-            Assert.Equal("D1", Lay<ComboBox>(frm, "cboLocTenDam").Text);
+            Assert.Equal("D1", Tim<ComboBox>(frm, "cboLocTenDam").Text);
             frm.Close();
         }
 
@@ -148,7 +146,7 @@ namespace Load.Tests
             ChonToHop("", "COMB1", "COMB2");
             frmThepDam frm = MoForm();
             GoO(frm, "gridThepDam", 0, ("n1", "3"), ("D1", "20"));
-            Lay<Button>(frm, "btnRun").PerformClick();
+            Tim<Button>(frm, "btnRun").PerformClick();
             ThepDam dong = DataThepDam.lstThepDamTinhToan[0];
             // M = 12 T.m, b = 220, h0 = 500 - (35 + 20/2) = 455, Rb = 1450, Rs = 35000 (T/m2):
             // αm = M/(Rb.b.h0²) = 0.182, ξ = 1 - √(1 - 2αm) = 0.202, As = Rb.b.ξ.h0/Rs = 838.25 mm2
@@ -163,7 +161,7 @@ namespace Load.Tests
             NapDuLieu();
             ChonToHop("", "COMB1", "COMB2");
             frmThepDam frm = MoForm();
-            Lay<Button>(frm, "btnRun").PerformClick();
+            Tim<Button>(frm, "btnRun").PerformClick();
             GoO(frm, "gridThepDam", 0, ("n1", "2"), ("D1", "20"), ("n1dai", "2"), ("D1dai", "8"), ("Schon", "150"));
             List<ThepDam> lst = DataThepDam.lstThepDamChon;
             Assert.Equal(("628.32", "0.57", "45", "NOT OK"), (lst[0].Atk, lst[0].HamLuongCotThep, lst[0].a, lst[0].CheckThepDoc));
@@ -181,25 +179,25 @@ namespace Load.Tests
             ChonToHop("", "COMB1", "COMB2");
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ThepDam");
             frmThepDam frm = MoForm();
-            Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
-            Lay<ComboBox>(frm, "cboThepDai").SelectedIndex = 1;
+            Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex = 4;
+            Tim<ComboBox>(frm, "cboThepDai").SelectedIndex = 1;
             GoO(frm, "gridThepDam", 0, ("n1", "3"), ("D1", "20"));
             using (new HopThoai(tenFile: file))
-                Lay<Button>(frm, "btnSave").PerformClick();
+                Tim<Button>(frm, "btnSave").PerformClick();
             Assert.True(File.Exists(file));
 
-            Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex = 0;
-            Lay<ComboBox>(frm, "cboThepDai").SelectedIndex = 2;
+            Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex = 0;
+            Tim<ComboBox>(frm, "cboThepDai").SelectedIndex = 2;
             DataThepDam.lstThepDamTinhToan = new List<ThepDam>();
-            Lay<TextBox>(frm, "txtPath").Text = "";
+            Tim<TextBox>(frm, "txtPath").Text = "";
             using (new HopThoai(DialogResult.No, tenFile: file))
-                Lay<Button>(frm, "btnOpen").PerformClick();
-            Assert.Equal((4, 1), (Lay<ComboBox>(frm, "cboThepDoc").SelectedIndex, Lay<ComboBox>(frm, "cboThepDai").SelectedIndex));
-            Assert.Equal((4, 1, "43500"), (DataThepDam.IDThep, DataThepDam.IDThep10, Lay<TextBox>(frm, "txtRs").Text));
+                Tim<Button>(frm, "btnOpen").PerformClick();
+            Assert.Equal((4, 1), (Tim<ComboBox>(frm, "cboThepDoc").SelectedIndex, Tim<ComboBox>(frm, "cboThepDai").SelectedIndex));
+            Assert.Equal((4, 1, "43500"), (DataThepDam.IDThep, DataThepDam.IDThep10, Tim<TextBox>(frm, "txtRs").Text));
             Assert.Equal(9, DataThepDam.lstThepDamTinhToan.Count);
             Assert.Equal("3", DataThepDam.lstThepDamTinhToan[0].n1);
             Assert.Contains(DataThepDam.lstThepDamTinhToan[0], DataThepDam.lstThepDam);
-            Assert.Equal(6, Lay<DataGridView>(frm, "gridThepDam").Rows.Count);
+            Assert.Equal(6, Tim<DataGridView>(frm, "gridThepDam").Rows.Count);
             frm.Close();
             File.Delete(file);
         }
@@ -216,11 +214,11 @@ namespace Load.Tests
             using (new HopThoai(DialogResult.No, tenFile: file, xuLy: f =>
             {
                 if (!(f is frmXuatExcelDam)) return true;
-                Lay<RadioButton>(f, "rdoTatCa").Checked = true;
-                Lay<Button>(f, "btnDongY").PerformClick();
+                Tim<RadioButton>(f, "rdoTatCa").Checked = true;
+                Tim<Button>(f, "btnDongY").PerformClick();
                 return false;
             }))
-                Lay<Button>(frm, "btnXuatExcel").PerformClick();
+                Tim<Button>(frm, "btnXuatExcel").PerformClick();
             using (ExcelPackage ep = new ExcelPackage(new FileInfo(file)))
             {
                 ExcelWorksheet ws = ep.Workbook.Worksheets["Thép dầm"];
@@ -237,13 +235,13 @@ namespace Load.Tests
             using (new HopThoai(DialogResult.No, tenFile: file, xuLy: f =>
             {
                 if (!(f is frmXuatExcelDam)) return true;
-                Lay<RadioButton>(f, "rdoChonTang").Checked = true;
-                Lay<ComboBox>(f, "cboChonTang").SelectedItem = "Story2";
-                Lay<CheckBox>(f, "chkChonDam").Checked = true;
-                Lay<Button>(f, "btnDongY").PerformClick();
+                Tim<RadioButton>(f, "rdoChonTang").Checked = true;
+                Tim<ComboBox>(f, "cboChonTang").SelectedItem = "Story2";
+                Tim<CheckBox>(f, "chkChonDam").Checked = true;
+                Tim<Button>(f, "btnDongY").PerformClick();
                 return false;
             }))
-                Lay<Button>(frm, "btnXuatExcel").PerformClick();
+                Tim<Button>(frm, "btnXuatExcel").PerformClick();
             using (ExcelPackage ep = new ExcelPackage(new FileInfo(file)))
             {
                 ExcelWorksheet ws = ep.Workbook.Worksheets["Thép dầm"];
@@ -262,11 +260,11 @@ namespace Load.Tests
             ChonToHop("", "COMB1", "COMB2");
             DatTenDam();
             frmThepDam frm = MoForm();
-            Lay<CheckBox>(frm, "chkLocTenDam").Checked = true;
-            Lay<ComboBox>(frm, "cboLocTenDam").SelectedIndex = 1;
-            Lay<ComboBox>(frm, "cboTang").SelectedIndex = 1;
-            Assert.Equal("D3", Lay<ComboBox>(frm, "cboLocTenDam").Text);
-            Assert.Equal(3, Lay<DataGridView>(frm, "gridThepDam").Rows.Count);
+            Tim<CheckBox>(frm, "chkLocTenDam").Checked = true;
+            Tim<ComboBox>(frm, "cboLocTenDam").SelectedIndex = 1;
+            Tim<ComboBox>(frm, "cboTang").SelectedIndex = 1;
+            Assert.Equal("D3", Tim<ComboBox>(frm, "cboLocTenDam").Text);
+            Assert.Equal(3, Tim<DataGridView>(frm, "gridThepDam").Rows.Count);
             frm.Close();
         }
     }

@@ -5,13 +5,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
     public class ThepSanTests
     {
-        private static T Tim<T>(Form frm, string ten) where T : Control => (T)frm.Controls.Find(ten, true)[0];
-
         // Mở form như frmMain, với DataThepSan về mặc định
         private static frmTinhThepSan MoForm()
         {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using Xunit;
+using static Load.Tests.HopThoai;
 
 namespace Load.Tests
 {
@@ -18,8 +19,6 @@ namespace Load.Tests
             DataTinhTaiTuong.lstTinhTaiTuong = tinhTaiTuong;
             DataTecNuocMai.TaiTecNuoc = tecNuoc;
         }
-
-        static T Tim<T>(Control f, string ten) where T : Control => (T)f.Controls.Find(ten, true)[0];
 
         static TaiTecNuoc TecNuoc(int idLoai) => new TaiTecNuoc(new List<TecNuocMai> { new TecNuocMai(0, "Téc nước dung tích 2000L", "2,000", "4", "500", "1.2", "600") }, idLoai);
 
