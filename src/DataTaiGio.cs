@@ -339,6 +339,7 @@ namespace Load
                 lstKichThuocTang[0].CaoDo = CotMatMong;
                 lstKichThuocTang[0].Z = Math.Max(lstKichThuocTang[0].CaoDo - CotMatDatTuNhien, 0);
                 lstKichThuocTang[0].K = getK(lstKichThuocTang[0].Z, DangiaHinh);
+                lstKichThuocTang[0].HeSoApLucDong = MyExtension.LamTronDenSoThapPhanThu_i(HeSoApLucDong(lstKichThuocTang[0].Z, DangiaHinh), 3);
                 if (lstKichThuocTang[0].Z == 0)
                 {
                     lstKichThuocTang[0].K = 0;
@@ -354,6 +355,7 @@ namespace Load
                     lstKichThuocTang[i].CaoDo = lstKichThuocTang[i - 1].CaoDo + lstKichThuocTang[i].ChieuCaoTang;
                     lstKichThuocTang[i].Z = Math.Max(lstKichThuocTang[i].CaoDo - CotMatDatTuNhien, 0);
                     lstKichThuocTang[i].K = getK(lstKichThuocTang[i].Z, DangiaHinh);
+                    lstKichThuocTang[i].HeSoApLucDong = MyExtension.LamTronDenSoThapPhanThu_i(HeSoApLucDong(lstKichThuocTang[i].Z, DangiaHinh), 3);
                     if (lstKichThuocTang[i].Z <= 0)
                     {
                         lstKichThuocTang[i].Wd = 0;

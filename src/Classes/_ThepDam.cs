@@ -22,7 +22,7 @@ namespace Load
         public double Xi { get; set; }
         public string XiBeHonXiR { get; set; }
         /// <summary>Số (mm) hoặc chuỗi số do bảng ghi vào.</summary>
-        public object a { get; set; }
+        public object a { get; set; } = 50.0;
         public double Att { get; set; }
         public string n1 { get; set; }
         public string D1 { get; set; }

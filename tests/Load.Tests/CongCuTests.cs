@@ -101,9 +101,10 @@ namespace Load.Tests
         {
             frmSoBoTietDien frm = new frmSoBoTietDien();
             frm.Show();
-            Nhap(frm, "txtCanhNgan", "4.4", "txtChieuDaiDam", "6");
-            Assert.Equal("11.7-13.2", Tim<TextBox>(frm, "txtChieuDayTinhToan").Text);
-            Assert.Equal("14", Tim<TextBox>(frm, "txtChieuDayChon").Text);
+            Nhap(frm, "txtCanhNgan", "5.4", "txtChieuDaiDam", "6");
+            // cần 15.2 cm: số chẵn đầu tiên lớn hơn là 16
+            Assert.Equal("14.4-16.2", Tim<TextBox>(frm, "txtChieuDayTinhToan").Text);
+            Assert.Equal("16", Tim<TextBox>(frm, "txtChieuDayChon").Text);
             Assert.Equal("50 - 75", Tim<TextBox>(frm, "txtHtt").Text);
             Assert.Equal("60", Tim<TextBox>(frm, "txtHchon").Text);
             Assert.Equal("22", Tim<TextBox>(frm, "txtBchon").Text);
@@ -111,9 +112,10 @@ namespace Load.Tests
             Tim<ComboBox>(frm, "cboBeTong").SelectedIndex = 6;
             Nhap(frm, "txtDienTichTruyenTai", "20", "txtSoTang", "5");
             Assert.Equal("1148", Tim<TextBox>(frm, "txtDienTichCotTinhToan").Text);
-            Assert.Equal("52", Tim<TextBox>(frm, "txtH").Text);
+            // 1148 / 22 = 52.2: làm tròn lên để cột đề xuất đạt
+            Assert.Equal(("53", "1166", "OK"), (Tim<TextBox>(frm, "txtH").Text, Tim<TextBox>(frm, "txtDienTichChon").Text, Tim<Label>(frm, "labCheck").Text));
             Nhap(frm, "txtB", "30");
-            Assert.Equal("1560", Tim<TextBox>(frm, "txtDienTichChon").Text);
+            Assert.Equal("1590", Tim<TextBox>(frm, "txtDienTichChon").Text);
             Assert.Equal("OK", Tim<Label>(frm, "labCheck").Text);
 
             Nhap(frm, "txtHbet", "30");

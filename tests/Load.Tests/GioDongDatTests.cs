@@ -231,6 +231,29 @@ namespace Load.Tests
         }
 
         [Fact]
+        public void GioDong_MoiDangDuoiFL_ChayLaiGiuWp_DoiDiaHinhTinhLaiZeta()
+        {
+            NapDuLieuEtabs();
+            DataTaiGio.TaiTrongGio.lstDangDaoDong[3].f = 1.25; // cả hai dạng X và dạng Y đều có f < fL = 1.3
+            frmTaiGio frm = MoTaiGio();
+            for (int lan = 0; lan < 2; lan++)
+            {
+                ChayLaiGioDong(frm);
+                KichThuocTang tren = DataTaiGio.TaiTrongGio.lstKichThuocTang[0];
+                Assert.Equal(new[] { 0, 3 }, DataTaiGio.TaiTrongGio.lstIDModeTinhToanX);
+                Assert.Equal(new[] { 10.849, 10.858 }, tren.lstWpjX);
+                Assert.Equal(new[] { 7.055 }, tren.lstWpjY);
+            }
+
+            // địa hình B, z = 11 m: ζ = 0.486 - 0.029.(11 - 10)/10 = 0.483; ψ1 = Σ yj.Tx.ζ.ν / Σ yj².M = 9.0705, Wp = M.ξ1.ψ1.y = 11.912
+            Tim<ComboBox>(frm, "cboDangDiaHinh").SelectedIndex = 1;
+            ChayLaiGioDong(frm);
+            KichThuocTang tang3 = DataTaiGio.TaiTrongGio.lstKichThuocTang[0];
+            Assert.Equal((0.483, 11.912), (tang3.HeSoApLucDong, tang3.lstWpjX[0]));
+            frm.Close();
+        }
+
+        [Fact]
         public void GioDong_XemKetQuaTheoDaoDong_LayDichChuyenCuaDungMode()
         {
             NapDuLieuEtabs();

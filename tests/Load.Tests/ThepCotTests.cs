@@ -130,6 +130,8 @@ namespace Load.Tests
             frmTinhThepCot frm = MoForm();
             Tim<Button>(frm, "btnRun").PerformClick();
             Assert.All(DataThepCot.lstThepCotTinhToan, x => Assert.True(x.Att > 0 && x.CxChiaCy == "OK"));
+            // B25, CB400V: N = 178, Mx = 8, My = 1: Mx/Cx lớn hơn, h = Cx, M = Mx + m0.My.Cx/Cy; N = 200, Mx = 3, My = 6: h = Cy, M = My + m0.Mx.Cy/Cx
+            Assert.Equal((1787.0, 2666.0), (DataThepCot.lstThepCotTinhToan.First(x => x.N == 178).Att, DataThepCot.lstThepCotTinhToan.First(x => x.N == 200).Att));
             double att = DataThepCot.lstThepCotTinhToan[0].Att;
             // λy = Loy/(0.288.Cy) = 4200/86.4 > 28: My được nhân hệ số uốn dọc, Att tăng
             GoO(frm, "gridThepCot", 0, ("Loy", 4.2));

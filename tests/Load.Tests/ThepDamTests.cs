@@ -152,6 +152,9 @@ namespace Load.Tests
             // αm = M/(Rb.b.h0²) = 0.182, ξ = 1 - √(1 - 2αm) = 0.202, As = Rb.b.ξ.h0/Rs = 838.25 mm2
             Assert.Equal((45.0, 0.182, 0.202, 838.25, "OK"), (Convert.ToDouble(dong.a), dong.AmPhaM, dong.Xi, dong.Att, dong.XiBeHonXiR));
             Assert.All(DataThepDam.lstThepDamTinhToan, x => Assert.True(x.Att > 0));
+            // tầng Story1 chưa hiện lên bảng: a mặc định 50, h0 = 450, M = 12: αm = 0.186, ξ = 0.207, As = 849.98 mm2
+            ThepDam duoi = DataThepDam.lstThepDamTinhToan.First(x => x.Tang == "Story1");
+            Assert.Equal((-12.0, 849.98), (duoi.M, duoi.Att));
             frm.Close();
         }
 

@@ -847,6 +847,8 @@ namespace Load
             }
             else
             {
+                num9 = val8;
+                num10 = val6;
                 num11 = Cy;
                 val1_1 = Cx;
                 val2_1 = num11 - a;

@@ -1067,7 +1067,7 @@ namespace Load
                     {
                         if (DataTaiGio.TaiTrongGio.lstDangDaoDong[idLastModeX].f < DataTaiGio.TaiTrongGio.fL)//Vì đã sắp xếp mode theo thứ tự train nên ta cần lấy tần số cuối cùng (đã theo thứ tự train)
                         {
-                            DataTaiGio.TaiTrongGio.lstIDModeTinhToanX = DataTaiGio.TaiTrongGio.lstIDModeX;
+                            DataTaiGio.TaiTrongGio.lstIDModeTinhToanX = DataTaiGio.TaiTrongGio.lstIDModeX.ToList();
                         }
                         else
                         {
@@ -1098,7 +1098,7 @@ namespace Load
                     {
                         if (DataTaiGio.TaiTrongGio.lstDangDaoDong[idLastModeY].f < DataTaiGio.TaiTrongGio.fL)//Đã sắp xếp thứ tự train nên lấy cuối mảng được sắp xếp theo thứ tự train
                         {
-                            DataTaiGio.TaiTrongGio.lstIDModeTinhToanY = DataTaiGio.TaiTrongGio.lstIDModeY;
+                            DataTaiGio.TaiTrongGio.lstIDModeTinhToanY = DataTaiGio.TaiTrongGio.lstIDModeY.ToList();
                         }
                         else
                         {

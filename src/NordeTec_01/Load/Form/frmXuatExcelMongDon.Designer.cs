@@ -92,6 +92,7 @@ namespace Load
             // 
             // btnHuyBo
             // 
+            this.btnHuyBo.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnHuyBo.Image = global::Load.Properties.Resources.icons8_cancel_24;
             this.btnHuyBo.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnHuyBo.Location = new System.Drawing.Point(90, 6);

@@ -53,7 +53,7 @@ namespace Load
                         break;
                 }
                 Ftt = (N * k / Rn).LamTronDenSoThapPhanThu_i(0);
-                Hc = (Ftt / Bc).LamTronDenSoThapPhanThu_i(0);
+                Hc = Math.Ceiling(Ftt / Bc);
                 txtB.Text = Bc.ToString();
                 txtH.Text = Hc.ToString();
                 txtDienTichCotTinhToan.Text = Ftt.ToString();
@@ -127,7 +127,7 @@ namespace Load
             Hstt = (Lsan * D * 100 / ((m1san + m2san) / 2)).LamTronDenSoThapPhanThu_i(1);
             H1stt = (Lsan * D * 100 / (m1san)).LamTronDenSoThapPhanThu_i(1);
             H2stt = (Lsan * D * 100 / (m2san)).LamTronDenSoThapPhanThu_i(1);
-            Hschon = Math.Round(Lsan * D * 100 / ((m1san + m2san) / 2) / 10) * 10;
+            Hschon = Math.Floor(Lsan * D * 100 / ((m1san + m2san) / 2) / 10) * 10;
             if (Hstt <= 10)
                 Hschon = 10;
             else
