@@ -13,11 +13,13 @@ namespace Load.Tests
     {
         private readonly List<TinhTaiTuong> tinhTaiTuong = DataTinhTaiTuong.lstTinhTaiTuong;
         private readonly TaiTecNuoc tecNuoc = DataTecNuocMai.TaiTecNuoc;
+        private readonly DongDat dongDat = DataDongDat.TaiTrongDongDat;
 
         public void Dispose()
         {
             DataTinhTaiTuong.lstTinhTaiTuong = tinhTaiTuong;
             DataTecNuocMai.TaiTecNuoc = tecNuoc;
+            DataDongDat.TaiTrongDongDat = dongDat;
         }
 
         static TaiTecNuoc TecNuoc(int idLoai) => new TaiTecNuoc(new List<TecNuocMai> { new TecNuocMai(0, "Téc nước dung tích 2000L", "2,000", "4", "500", "1.2", "600") }, idLoai);
@@ -81,8 +83,8 @@ namespace Load.Tests
                 Assert.Equal("KS. Trần Văn C", O(ws[2], "Thiết kế:").Offset(1, 2).Value);
                 Assert.Equal("'Bìa trong'!$A$1:$H$46", ws[2].PrinterSettings.PrintArea.FullAddress);
                 // Danh sách "* Cốt thép" in chữ của cốt thép, không in lại bê tông
-                Assert.Contains(ct.VatLieuSuDung.CotThep, O(ws[3], "* Cốt thép").Offset(1, 0).Formula);
-                Assert.Single(O(ws[3]), c => c.Formula.Contains(ct.VatLieuSuDung.BeTong));
+                Assert.Contains(ct.VatLieuSuDung.CotThep, O(ws[3], "* Cốt thép").Offset(1, 0).Text);
+                Assert.Single(O(ws[3]), c => c.Text.Contains(ct.VatLieuSuDung.BeTong));
 
                 ExcelWorksheet tt = ws[4];
                 Assert.StartsWith("'Tải trọng'!$A$1:$H$", tt.PrinterSettings.PrintArea.FullAddress);
@@ -110,6 +112,14 @@ namespace Load.Tests
                 Assert.Single(tt.Drawings);
                 Assert.NotNull(O(tt, "IV. TỔ HỢP TẢI TRỌNG"));
             }
+        }
+
+        [Fact]
+        public void DongDat_CapDeoCao_GhiLoaiKetCauVaHeKetCau()
+        {
+            DataDongDat.TaiTrongDongDat = new DongDat { IDCapDeoKetCau = 2, CapDeoKetCau = "DCH" };
+            using (ExcelPackage p = XuatExcel("chbDongDat"))
+                Assert.Equal(DataDongDat.lstHeKetCauDongDat1[0].Name, O(p.Workbook.Worksheets["Tải trọng"], "Loại kết cấu").Offset(1, 0).Value);
         }
 
         [Fact]

@@ -330,7 +330,7 @@ namespace Load
                 ss++;
                 Vung = wsTaiTrong.Cells[ss, 1, ss, 8];
                 Vung.Merge = true;
-                Vung.Value = $"+ Wo là giá trị tiêu chuẩn áp lực gió tĩnh. tại {DataCongTrinh.CongTrinh.ThongTinCongTrinh.Huyen.Trim().First().ToString().ToUpper() + DataCongTrinh.CongTrinh.ThongTinCongTrinh.Huyen.Trim().Substring(1).ToLower()} - {DataCongTrinh.CongTrinh.ThongTinCongTrinh.Tinh.Trim().First().ToString().ToUpper() + DataCongTrinh.CongTrinh.ThongTinCongTrinh.Tinh.Trim().Substring(1).ToLower()}, vùng {DataCongTrinh.CongTrinh.TaiTrongGio.PhanVungApLucGio}, có: Wo = {DataCongTrinh.CongTrinh.TaiTrongGio.ApLucGio} (kG/m2)";
+                Vung.Value = $"+ Wo là giá trị tiêu chuẩn áp lực gió tĩnh. tại {string.Concat(DataCongTrinh.CongTrinh.ThongTinCongTrinh.Huyen.Trim().Take(1)).ToUpper() + string.Concat(DataCongTrinh.CongTrinh.ThongTinCongTrinh.Huyen.Trim().Skip(1)).ToLower()} - {string.Concat(DataCongTrinh.CongTrinh.ThongTinCongTrinh.Tinh.Trim().Take(1)).ToUpper() + string.Concat(DataCongTrinh.CongTrinh.ThongTinCongTrinh.Tinh.Trim().Skip(1)).ToLower()}, vùng {DataCongTrinh.CongTrinh.TaiTrongGio.PhanVungApLucGio}, có: Wo = {DataCongTrinh.CongTrinh.TaiTrongGio.ApLucGio} (kG/m2)";
                 Vung.Style.WrapText = true;
 
                 ss++;
