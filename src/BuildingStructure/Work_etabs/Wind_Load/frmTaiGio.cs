@@ -80,7 +80,9 @@ namespace Load
             txtCotMatMong.Text = DataTaiGio.TaiTrongGio.CotMatMong.ToString() ?? "";
             txtCHieuCaoMai.Text = DataTaiGio.TaiTrongGio.ChieuCaoMai.ToString();
 
+            chbTangGiamDan.CheckedChanged -= chbTangGiamDan_CheckedChanged;
             chbTangGiamDan.Checked = DataTaiGio.TaiTrongGio.TangGiamDan;
+            chbTangGiamDan.CheckedChanged += chbTangGiamDan_CheckedChanged;
 
             //Gio dong
             txtDoGiamLoga.Text = DataTaiGio.TaiTrongGio.DoGiamLoga.ToString() ?? "";
@@ -337,7 +339,12 @@ namespace Load
 
         private void btnNhapTuMDB_Click(object sender, EventArgs e)
         {
-            DataTaiGio.TaiTrongGio = new TaiGio();
+            DataTaiGio.TaiTrongGio.lstDangDaoDong = new BindingList<DangDaoDong>();
+            DataTaiGio.TaiTrongGio.lstDichChuyenNgangTiDoi = new BindingList<DichChuyenNgangTiDoi>();
+            DataTaiGio.TaiTrongGio.lstIDModeX.Clear();
+            DataTaiGio.TaiTrongGio.lstIDModeY.Clear();
+            DataTaiGio.TaiTrongGio.lstIDModeTinhToanX.Clear();
+            DataTaiGio.TaiTrongGio.lstIDModeTinhToanY.Clear();
             NhapTuMDB();
         }
         private void NhapTuMDB()
@@ -361,7 +368,8 @@ namespace Load
                 if (res == "accdb")
                 {
                     connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathFile;
-                    System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(connectionString);
+                    using (System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(connectionString))
+                    {
                     con.Open();
                     DataTable cols = con.GetSchema("Columns");
                     foreach (DataRow col in cols.Rows)
@@ -541,13 +549,15 @@ namespace Load
                         DataTaiGio.TaiTrongGio.lstKichThuocTang.Add(kichThuocTang);//Theo thứ tự train
                     }
                     readerStory.Close();
+                    }
                 }
                 else
                 {
                     try
                     {
                         connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pathFile;
-                        System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(connectionString);
+                        using (System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(connectionString))
+                        {
                         con.Open();
                         DataTable cols = con.GetSchema("Columns");
                         foreach (DataRow col in cols.Rows)
@@ -741,11 +751,13 @@ namespace Load
                             DataTaiGio.TaiTrongGio.lstKichThuocTang.Add(kichThuocTang);//Theo thứ tự train
                         }
                         readerStory.Close();
+                        }
                     }
                     catch (Exception)
                     {
                         connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathFile;
-                        System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(connectionString);
+                        using (System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection(connectionString))
+                        {
                         con.Open();
                         DataTable cols = con.GetSchema("Columns");
                         foreach (DataRow col in cols.Rows)
@@ -922,6 +934,7 @@ namespace Load
                             DataTaiGio.TaiTrongGio.lstKichThuocTang.Add(kichThuocTang);//Theo thứ tự train
                         }
                         readerStory.Close();
+                        }
 
                     }
                     
@@ -1003,8 +1016,8 @@ namespace Load
                 {
                     if (heightMinX < DataTaiGio.TaiTrongGio.lstKichThuocTang[i].Z)
                     {
-                        DataTaiGio.TaiTrongGio.RhoX = DataTaiGio.TaiTrongGio.lstKichThuocTang[i - 1].Ly;
-                        DataTaiGio.TaiTrongGio.RhoY = DataTaiGio.TaiTrongGio.lstKichThuocTang[i - 1].Lx;
+                        DataTaiGio.TaiTrongGio.RhoX = DataTaiGio.TaiTrongGio.lstKichThuocTang[Math.Max(i - 1, 0)].Ly;
+                        DataTaiGio.TaiTrongGio.RhoY = DataTaiGio.TaiTrongGio.lstKichThuocTang[Math.Max(i - 1, 0)].Lx;
                         txtRhoX.Text = DataTaiGio.TaiTrongGio.RhoX.ToString();
                         txtRhoY.Text = DataTaiGio.TaiTrongGio.RhoY.ToString();
                         break;
