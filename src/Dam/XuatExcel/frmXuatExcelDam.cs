@@ -569,6 +569,11 @@ namespace Load
             {
                 this.DialogResult = DialogResult.OK;
             }
+            else
+            {
+                Enabled = true;
+                MessageBox.Show(e.Error.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void cboChonTang_SelectedIndexChanged(object sender, EventArgs e)
