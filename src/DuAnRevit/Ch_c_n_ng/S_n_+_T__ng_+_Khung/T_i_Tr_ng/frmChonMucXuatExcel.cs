@@ -216,10 +216,10 @@ namespace Load
                         Vung = wsTaiTrong.Cells[ss, 4, rowGhep, 4];
                         Vung.Value = "Chiều cao tường (m)";
                         Vung.Merge = true;
-                        Vung = wsTaiTrong.Cells[ss, 5, rowGhep, 6];
+                        Vung = wsTaiTrong.Cells[ss, 5, ss, 6];
                         Vung.Value = "Tường không cửa";
                         Vung.Merge = true;
-                        Vung = wsTaiTrong.Cells[ss, 7, rowGhep, 8];
+                        Vung = wsTaiTrong.Cells[ss, 7, ss, 8];
                         Vung.Value = "Tường có cửa";
                         Vung.Merge = true;
                         Vung = wsTaiTrong.Cells[rowGhep, 5, rowGhep, 5];
