@@ -201,7 +201,7 @@ namespace Load
                 {
                     ss++;
                     Vung = wsThuyetMinh.Cells[ss, 1];
-                    Vung.Formula = "\"" + ListStringTieuChuan[i].Replace("\"", "\"\"") + "\"";
+                    Vung.Value = ListStringTieuChuan[i];
                     Vung.Style.WrapText = true;
                     Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
                 }
@@ -225,7 +225,7 @@ namespace Load
                 {
                     ss++;
                     Vung = wsThuyetMinh.Cells[ss, 1];
-                    Vung.Formula = "\"" + ListStringBeTong[i].Replace("\"", "\"\"") + "\"";
+                    Vung.Value = ListStringBeTong[i];
                     Vung.Style.WrapText = true;
                     Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
                 }
@@ -241,7 +241,7 @@ namespace Load
                 {
                     ss++;
                     Vung = wsThuyetMinh.Cells[ss, 1];
-                    Vung.Formula = "\"" + ListStringCotThep[i].Replace("\"", "\"\"") + "\"";
+                    Vung.Value = ListStringCotThep[i];
                     Vung.Style.WrapText = true;
                     Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Top;
                 }
@@ -266,7 +266,7 @@ namespace Load
                 {
                     ss++;
                     Vung = wsThuyetMinh.Cells[ss, 1];
-                    Vung.Formula = "\"" + ListStringGiaiPhap[i].Replace("\"", "\"\"") + "\"";
+                    Vung.Value = ListStringGiaiPhap[i];
                     Vung.Style.WrapText = true;
                     if (ListStringGiaiPhap[i].StartsWith("*"))
                     {
@@ -286,7 +286,7 @@ namespace Load
                 {
                     ss++;
                     Vung = wsThuyetMinh.Cells[ss, 1];
-                    Vung.Formula = "\"" + ListStringPhuongPhapTinh[i].Replace("\"", "\"\"") + "\"";
+                    Vung.Value = ListStringPhuongPhapTinh[i];
                     Vung.Style.WrapText = true;
                     if (ListStringPhuongPhapTinh[i].StartsWith("*"))
                     {
