@@ -291,11 +291,14 @@ namespace Load.Pages
                 reader.Close();
                 if (dataTable.Rows.Count >= 1)
                 {
+                    foreach (DataRow copyRow in dataTable.Rows)
+                    {
                     command =new MySqlCommand("INSERT INTO ont.zanatiya (`month`, `year`, `disciplina`, `gruppa`, `type`, `character`, `teacher`, P1, P2, P3, P4, P5, P6, P7, P8, P9, P10, P11, P12, P13, P14, P15, P16, P17, P18, P19, P20, P21, P22, P23, P24, P25, P26, P27, P28, P29, P30, P31, itogo) " +
                                               "Select `month`, `year`, `disciplina`, `gruppa`, `type`, `character`, `teacher`, P1, P2, P3, P4, P5, P6, P7, P8, P9, P10, P11, P12, P13, P14, P15, P16, P17, P18, P19, P20, P21, P22, P23, P24, P25, P26, P27, P28, P29, P30, P31, itogo from ont.zanatiya where id = @id", DB.connection);
-                    command.Parameters.AddWithValue("@id", dataTable.Rows[0][0]);
+                    command.Parameters.AddWithValue("@id", copyRow[0]);
                     reader = command.ExecuteReader();
                     reader.Close();
+                    }
                     month_Copy = null;
                     year_Copy = null;
                     dataVed.ItemsSource = Dat(0).DefaultView;
