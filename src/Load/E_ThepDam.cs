@@ -214,7 +214,8 @@ namespace Load
                 {
 
                     strConn = "Provider=Microsoft.ACE.OLEDB.12.0" + ";Data Source=" + path;
-                    OleDbConnection cnn = new OleDbConnection(strConn);
+                    using (OleDbConnection cnn = new OleDbConnection(strConn))
+                    {
                     cnn.Open();
                     DataTable dt1 = cnn.GetSchema("Columns");
 
@@ -262,6 +263,7 @@ namespace Load
                     {
                         donVi = drCheckDonVi.GetString(4);
                     }
+                    drCheckDonVi.Close();
 
                     if (donVi != "tonf, m, C")
                     {
@@ -323,13 +325,15 @@ namespace Load
                         DataThepDam.lstFrameSectionProperties.Add(properties);
                     }
                     drSectionProperties.Close();
+                    }
                 }
                 else
                 {
                     try
                     {
                         strConn = "Provider=Microsoft.Jet.OLEDB.4.0" + ";Data Source=" + path;
-                        OleDbConnection cnn = new OleDbConnection(strConn);
+                        using (OleDbConnection cnn = new OleDbConnection(strConn))
+                        {
                         cnn.Open();
                         DataTable dt1 = cnn.GetSchema("Columns");
                         foreach (DataRow row in dt1.Rows)
@@ -557,11 +561,13 @@ namespace Load
                             drSectionProperties.Close();
                         }
                         
+                        }
                     }
                     catch (Exception)
                     {
                         strConn = "Provider=Microsoft.ACE.OLEDB.12.0" + ";Data Source=" + path;
-                        OleDbConnection cnn = new OleDbConnection(strConn);
+                        using (OleDbConnection cnn = new OleDbConnection(strConn))
+                        {
                         cnn.Open();
                         DataTable dt1 = cnn.GetSchema("Columns");
 
@@ -609,6 +615,7 @@ namespace Load
                         {
                             donVi = drCheckDonVi.GetString(4);
                         }
+                        drCheckDonVi.Close();
 
                         if (donVi != "tonf, m, C")
                         {
@@ -671,6 +678,7 @@ namespace Load
                             DataThepDam.lstFrameSectionProperties.Add(properties);
                         }
                         drSectionProperties.Close();
+                        }
                     }
                 }
 
@@ -723,7 +731,10 @@ namespace Load
                 }
                 cboTang.DataSource = null;
                 cboTang.DataSource = DataThepDam.lstTang;
-                cboTang.SelectedIndex = DataThepDam.IDTang;
+                if (DataThepDam.lstTang.Count > 0)
+                {
+                    cboTang.SelectedIndex = DataThepDam.IDTang;
+                }
                 ShowLocTenDam();
                 TinhToan();
                 DataThepDam.lstThepDamTinhToan = DataThepDam.lstThepDam;
