@@ -174,7 +174,7 @@ namespace Load
             tt_new.ChieuCaoTuong = new List<ChieuCaoTuong>();
             DataTinhTaiTuong.lstTinhTaiTuong.Add(tt_new);
             this.ShowTinhTaiTuong();
-            gridTinhTaiTuong.Rows[DataTinhTaiTuong.lstTinhTaiTuong.Count - 1].Cells["TenTT"].Selected = true;
+            gridTinhTaiTuong.CurrentCell = gridTinhTaiTuong.Rows[DataTinhTaiTuong.lstTinhTaiTuong.Count - 1].Cells["TenTT"];
             this.ShowLVL();
             this.ShowChieuCaoTuong();
             gridTinhTaiTuong.Focus();
@@ -190,11 +190,11 @@ namespace Load
             this.ShowTinhTaiTuong();
             if (index_tt > 0)
             {
-                gridTinhTaiTuong.Rows[index_tt - 1].Cells["TenTT"].Selected = true;
+                gridTinhTaiTuong.CurrentCell = gridTinhTaiTuong.Rows[index_tt - 1].Cells["TenTT"];
             }
             else if (gridTinhTaiTuong.RowCount > 1)
             {
-                gridTinhTaiTuong.Rows[index_tt].Cells["TenTT"].Selected = true;
+                gridTinhTaiTuong.CurrentCell = gridTinhTaiTuong.Rows[index_tt].Cells["TenTT"];
             }
             this.ShowLVL();
             this.ShowChieuCaoTuong();
@@ -218,7 +218,7 @@ namespace Load
             DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_up] = DataTinhTaiTuong.lstTinhTaiTuong[index_tt];
             DataTinhTaiTuong.lstTinhTaiTuong[index_tt] = item_besau;
             this.ShowTinhTaiTuong();
-            gridTinhTaiTuong.Rows[vitrihientai_up].Cells["TenTT"].Selected = true;
+            gridTinhTaiTuong.CurrentCell = gridTinhTaiTuong.Rows[vitrihientai_up].Cells["TenTT"];
         }
         private void btnDownTTT_Click(object sender, EventArgs e)
         {
@@ -238,7 +238,7 @@ namespace Load
             DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_down] = DataTinhTaiTuong.lstTinhTaiTuong[index_tt];
             DataTinhTaiTuong.lstTinhTaiTuong[index_tt] = item_truoc;
             this.ShowTinhTaiTuong();
-            gridTinhTaiTuong.Rows[vitrihientai_down].Cells["TenTT"].Selected = true;
+            gridTinhTaiTuong.CurrentCell = gridTinhTaiTuong.Rows[vitrihientai_down].Cells["TenTT"];
         }
         private void btnLuuMau_Click(object sender, EventArgs e)
         {
@@ -259,6 +259,7 @@ namespace Load
                 DataTinhTaiTuong.lstTinhTaiTuong = FileFactory.Open<List<TinhTaiTuong>>(DataTinhTaiTuong.lstTinhTaiTuong, openFileDialog1.FileName);
                 this.ShowTinhTaiTuong();
                 this.ShowLVL();
+                this.ShowChieuCaoTuong();
                 MessageBox.Show("Lấy mẫu thành công !");
             }
         }
@@ -276,8 +277,9 @@ namespace Load
             tt_new.ChieuCaoTuong = DataTinhTaiTuong.lstTinhTaiTuong[index_tt].ChieuCaoTuong.DeepClone();
             DataTinhTaiTuong.lstTinhTaiTuong.Add(tt_new);
             this.ShowTinhTaiTuong();
-            gridTinhTaiTuong.Rows[DataTinhTaiTuong.lstTinhTaiTuong.Count - 1].Cells["TenTT"].Selected = true;
+            gridTinhTaiTuong.CurrentCell = gridTinhTaiTuong.Rows[DataTinhTaiTuong.lstTinhTaiTuong.Count - 1].Cells["TenTT"];
             this.ShowLVL();
+            this.ShowChieuCaoTuong();
             gridTinhTaiTuong.Focus();
         }
 
@@ -575,6 +577,7 @@ namespace Load
                     DataTinhTaiTuong.lstTinhTaiTuong[i].ChieuCaoTuong[j].TaiTrongTinhToanKeDenHeSoCua = (taitrongTT * hesocua).ToString() ?? "";
                 }
             }
+            this.ShowChieuCaoTuong();
             MessageBox.Show("Đã áp dụng chiều cao tầng này cho tất cả loại tường !");
         }
         private void btnXoaTatCaCCT_Click(object sender, EventArgs e)
