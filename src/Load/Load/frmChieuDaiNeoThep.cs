@@ -88,7 +88,7 @@ namespace Load
 
             double Rboud = eta1 * eta2 * Rbt;
             double lanlon = (0.25 * Rs) / Rboud;
-            double lannhohon = amphan * lanlon;
+            double lannhohon = Math.Max(amphan * lanlon, Math.Max(15, 0.3 * lanlon));
             double langiai = lannhohon.LamTronDenSoThapPhanThu_i(2);
 
 
