@@ -458,6 +458,11 @@ namespace Load
             {
                 DialogResult = DialogResult.OK;
             }
+            else
+            {
+                Enabled = true;
+                MessageBox.Show(e.Error.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
