@@ -126,7 +126,7 @@ namespace Load
             double ampha = txtAmpha.Getdouble();
             double p1 = Eta1 * Eta2 * Rbt;
             double lo1 = 0.25 * Rs / p1;
-            double result1 = ampha * lo1;
+            double result1 = Math.Max(ampha * lo1, Math.Max(20, 0.4 * ampha * lo1));
             double result11 = result1.LamTronDenSoThapPhanThu_i(2);
             txtCuongDoBamDinh.Text = p1.LamTronDenSoThapPhanThu_i(2).ToString();
             txtChieuDaiNeoCoSo.Text = lo1.LamTronDenSoThapPhanThu_i(2).ToString() + "D";

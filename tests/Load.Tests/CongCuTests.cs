@@ -170,6 +170,10 @@ namespace Load.Tests
             Assert.Equal("18.75D", Tim<TextBox>(neo, "txtChieuDaiNeoTTYC").Text);
             Assert.Equal("18.75", Tim<TextBox>(neo, "txtLan").Text);
             Assert.Equal("375", Tim<TextBox>(neo, "txtChieuDaiNeo").Text);
+            // η1 = 2.5, bê tông thứ 10: α·Lo,an = 0.75·18.26 = 13.7D < 15D, lấy 15D như công thức trong file Excel
+            Tim<ComboBox>(neo, "cboLoaiThepSuDung").SelectedIndex = 2;
+            Tim<ComboBox>(neo, "cboBeTong").SelectedIndex = 9;
+            Assert.Equal("15", Tim<TextBox>(neo, "txtLan").Text);
             neo.Close();
 
             frmChieuDaiNoiThep noi = new frmChieuDaiNoiThep();
@@ -178,6 +182,10 @@ namespace Load.Tests
             Assert.Equal("0.9", Tim<TextBox>(noi, "txtAmpha").Text);
             Assert.Equal("22.5D", Tim<TextBox>(noi, "txtChieuDaiNoiTTYC").Text);
             Assert.Equal("22.5", Tim<TextBox>(noi, "txtLlap").Text);
+            // α·Lo,an = 0.9·18.26 = 16.4D < 20D: lấy 20D
+            Tim<ComboBox>(noi, "cboLoaiThepSuDung").SelectedIndex = 2;
+            Tim<ComboBox>(noi, "cboBeTong").SelectedIndex = 9;
+            Assert.Equal("20", Tim<TextBox>(noi, "txtLlap").Text);
             noi.Close();
         }
 
