@@ -124,6 +124,7 @@ namespace Load
         private void btnXoaTenDam_Click(object sender, EventArgs e)
         {
             if (gridTenDam.CurrentRow == null) return;
+            ShowPhanTuCuaDam();
             foreach (DataGridViewRow row in gridPhanTuCuaDam.Rows)
             {
                 DataThepDam.lstPhanTu[(int)row.Cells["ID"].Value].TenDam = "";
