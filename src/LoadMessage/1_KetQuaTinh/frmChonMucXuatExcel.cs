@@ -111,6 +111,8 @@ namespace Load
                 }
 
                 this.Enabled = false;
+                try
+                {
                 MessageBox.Show("Quá trình xuất excel có thể mất chút thời gian, bạn vui lòng chờ đến khi có thông báo hoàn thành !", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 ss = 1;
@@ -248,6 +250,11 @@ namespace Load
 
 
                 this.DialogResult = DialogResult.OK;
+                }
+                finally
+                {
+                    this.Enabled = true;
+                }
             }
         }
 
