@@ -59,9 +59,18 @@ namespace Load
                 pck.Workbook.Properties.Title = "training-site.example";
                 wsThepMong = pck.Workbook.Worksheets.Add("Thiết kế móng đơn");
                 SetExportExcel();
-                XuatExcelThepMong();
-                Byte[] bin = pck.GetAsByteArray();
-                File.WriteAllBytes(labDuongDan.Text, bin);
+                try
+                {
+                    XuatExcelThepMong();
+                    Byte[] bin = pck.GetAsByteArray();
+                    File.WriteAllBytes(labDuongDan.Text, bin);
+                }
+                catch (Exception ex)
+                {
+                    ss = 1;
+                    MessageBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 this.Close();
                 DialogResult result1 = MessageBox.Show("Đã xuất excel xong, bạn có muốn mở file excel lên không", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
