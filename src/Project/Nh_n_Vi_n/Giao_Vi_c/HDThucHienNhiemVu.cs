@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Load
@@ -44,7 +45,7 @@ namespace Load
         private void numLamTron2_ValueChanged(object sender, EventArgs e)
         {
             lamtron2 = (int)numLamTron2.Value;
-            txtKq2.Text = this.KetQua(txtKq2.Getdouble(), lamtron2);
+            txtKq2.Text = this.KetQua(ketQua, lamtron2);
         }
         private void btnCopy2_Click(object sender, EventArgs e)
         {
@@ -69,7 +70,7 @@ namespace Load
         private void numLamTron_ValueChanged(object sender, EventArgs e)
         {
             lamtron = (int)numLamTron.Value;
-            txtkq.Text = this.KetQua(txtkq.Getdouble(), lamtron);
+            txtkq.Text = this.KetQua(kq, lamtron);
         }
         private void btnCopy_Click(object sender, EventArgs e)
         {
@@ -79,7 +80,7 @@ namespace Load
         {
             string kqstr1 = "";
             string kqstr2 = "";
-            string kq2 = Math.Round(kqua, lamtronden).ToString();
+            string kq2 = Math.Round(kqua, lamtronden).ToString(CultureInfo.InvariantCulture);
             if (kq2.ToString().Contains("."))
             {
                 kqstr1 = kq2.Split('.')[0];
