@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Load
@@ -324,9 +326,39 @@ namespace Load
         {
             FileStream file = new FileStream(path, FileMode.Open, FileAccess.Read);
             BinaryFormatter f = new BinaryFormatter();
+            f.Binder = new LoaiBinder(typeof(T));
             ds = (T)f.Deserialize(file);
             file.Close();
             return ds;
+        }
+
+        private sealed class LoaiBinder : SerializationBinder
+        {
+            private readonly Type goc;
+            public LoaiBinder(Type goc) { this.goc = goc; }
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName);
+                if (t == null || !ChoPhep(t))
+                    throw new SerializationException("Kiểu dữ liệu không được hỗ trợ: " + typeName);
+                return t;
+            }
+            private bool ChoPhep(Type t)
+            {
+                if (t.IsArray) return ChoPhep(t.GetElementType());
+                if (t.IsGenericType)
+                    foreach (Type g in t.GetGenericArguments())
+                        if (!ChoPhep(g)) return false;
+                Assembly a = t.Assembly;
+                Assembly coSo = typeof(object).Assembly;
+                if (a == typeof(FileFactory).Assembly || (a == goc.Assembly && a != coSo)) return true;
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(System.ComponentModel.BindingList<>)) return true;
+                if (a != coSo) return false;
+                return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal)
+                    || t == typeof(DateTime) || t == typeof(TimeSpan) || t == typeof(Guid)
+                    || (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(Nullable<>))
+                    || t.Namespace == "System.Collections.Generic";
+            }
         }
 
         public static void CreateFolder(string path)
