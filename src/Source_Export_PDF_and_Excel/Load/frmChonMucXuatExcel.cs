@@ -389,7 +389,6 @@ namespace Load
              
                     ff = ss - 2;
                     Vung = wsTaiTrong.Cells[ff, 1, ss, 2];
-                    Vung.Merge = true;
                     Vung.Style.VerticalAlignment = ExcelVerticalAlignment.Center;
                     ss++;
                     Vung = wsTaiTrong.Cells[ss, 1, ss, 7];
