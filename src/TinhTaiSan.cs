@@ -157,7 +157,7 @@ namespace Load
             tinhTaiSan.LopVatLieu = new List<LopVatLieu>();
             DataTinhTaiSan.lstTinhTaiSan.Add(tinhTaiSan);
             ShowTinhTaiSan();
-            gridTinhTaiSan.Rows[DataTinhTaiSan.lstTinhTaiSan.Count - 1].Cells["TenTT"].Selected = true;
+            gridTinhTaiSan.CurrentCell = gridTinhTaiSan.Rows[DataTinhTaiSan.lstTinhTaiSan.Count - 1].Cells["TenTT"];
             ShowLVL();
             gridTinhTaiSan.Focus();
         }
@@ -175,7 +175,7 @@ namespace Load
             ShowTinhTaiSan();
             if (current > 0)
             {
-                gridTinhTaiSan.Rows[current - 1].Cells["TenTT"].Selected = true;
+                gridTinhTaiSan.CurrentCell = gridTinhTaiSan.Rows[current - 1].Cells["TenTT"];
             }
             else
                if (gridTinhTaiSan.RowCount > 1)
@@ -202,7 +202,8 @@ namespace Load
             DataTinhTaiSan.lstTinhTaiSan[leftIndexTS] = DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS];
             DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS] = temTTS;
             ShowTinhTaiSan();
-            gridTinhTaiSan.Rows[leftIndexTS].Cells["TenTT"].Selected = true;
+            gridTinhTaiSan.CurrentCell = gridTinhTaiSan.Rows[leftIndexTS].Cells["TenTT"];
+            ShowLVL();
         }
 
         private void btnDownTTS_Click(object sender, EventArgs e)
@@ -220,7 +221,8 @@ namespace Load
             DataTinhTaiSan.lstTinhTaiSan[rightIndexTS] = DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS];
             DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS] = temTTS;
             ShowTinhTaiSan();
-            gridTinhTaiSan.Rows[rightIndexTS].Cells["TenTT"].Selected = true;
+            gridTinhTaiSan.CurrentCell = gridTinhTaiSan.Rows[rightIndexTS].Cells["TenTT"];
+            ShowLVL();
         }
 
         private void btnCopyTTS_Click(object sender, EventArgs e)
@@ -236,7 +238,7 @@ namespace Load
             tinhTaiSan.LopVatLieu = DataTinhTaiSan.lstTinhTaiSan[index].LopVatLieu.DeepClone();
             DataTinhTaiSan.lstTinhTaiSan.Add(tinhTaiSan);
             ShowTinhTaiSan();
-            gridTinhTaiSan.Rows[DataTinhTaiSan.lstTinhTaiSan.Count - 1].Cells["TenTT"].Selected = true;
+            gridTinhTaiSan.CurrentCell = gridTinhTaiSan.Rows[DataTinhTaiSan.lstTinhTaiSan.Count - 1].Cells["TenTT"];
             ShowLVL();
             gridTinhTaiSan.Focus();
         }
@@ -283,7 +285,7 @@ namespace Load
             lstLopVatLieu.Add(lopVL);
             ChangeCurrenTTS();
             ShowLVL();
-            gridLopVatLieu.Rows[gridLopVatLieu.RowCount - 1].Cells["TenLVL"].Selected = true;
+            gridLopVatLieu.CurrentCell = gridLopVatLieu.Rows[gridLopVatLieu.RowCount - 1].Cells["TenLVL"];
             gridLopVatLieu.Focus();
         }
 

@@ -125,6 +125,11 @@ namespace Load.Tests
                 Tim<Button>(frm, "btnXoaTTS").PerformClick();
                 Assert.Equal(6, DataTinhTaiSan.lstTinhTaiSan.Count);
                 Assert.DoesNotContain(DataTinhTaiSan.lstTinhTaiSan, x => x.TenTT == "Sàn tầng hầm 1");
+
+                // Thêm rồi thêm lớp ngay: dòng vừa thêm là dòng hiện hành, lớp vào dòng đó
+                Tim<Button>(frm, "btnThemTTS").PerformClick();
+                Tim<Button>(frm, "btnThemLVL").PerformClick();
+                Assert.Single(DataTinhTaiSan.lstTinhTaiSan.Last().LopVatLieu);
             });
             Assert.Contains(daMo, x => x.StartsWith("frmTinhTaiSan|Tĩnh tải sàn"));
             Assert.Contains(DataTinhTaiSan.lstTinhTaiSan, x => x.MaTT == "7");
