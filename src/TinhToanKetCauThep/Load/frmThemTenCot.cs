@@ -116,6 +116,7 @@ namespace Load
         private void btnXoaTenCot_Click(object sender, EventArgs e)
         {
             if (gridTenCot.CurrentRow == null) return;
+            ShowPhanTuCuaCot();
             foreach (DataGridViewRow row in gridPhanTuCuaCot.Rows)
             {
                 DataThepCot.lstPhanTu[(int)row.Cells["ID"].Value].TenCot = "";
