@@ -42,6 +42,14 @@ namespace Load.Tests
             Nhap(frm, "txtSoThanh", "12");
             btnRun.PerformClick();
             Assert.Equal("NOT OK", Tim<TextBox>(frm, "txtKiemTra").Text);
+            // N = 600 T ≥ Ncr = 589.05 T: cột mất ổn định, báo và lấy As bằng cả tiết diện π·400²/4
+            using (HopThoai hopThoai = new HopThoai())
+            {
+                Nhap(frm, "txtN", "600");
+                btnRun.PerformClick();
+                Assert.Contains(hopThoai.DaMo, x => x.Contains("N ≥ Ncr"));
+            }
+            Assert.Equal(new[] { "∞", "125664" }, Doc(frm, "txtEta", "txtAtt"));
             frm.Close();
         }
 

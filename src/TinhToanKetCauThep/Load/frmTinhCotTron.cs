@@ -62,6 +62,14 @@ namespace Load
             double I = Math.PI * D * D * D * D / 64 / 1E+12;
             double Ncr = 2.5 * Eb * I / (Lo * Lo);
             double eta = lamda < 28.0 ? 1.0 : 1.0 / (1.0 - N / Ncr);
+            if (lamda >= 28.0 && N >= Ncr)
+            {
+                MessageBox.Show("N ≥ Ncr: cột mất ổn định, cần tăng tiết diện hoặc giảm Lo.");
+                txtM.Text = MyExtension.LamTronDenSoThapPhanThu_i(M, 2).ToString();
+                txtEta.Text = "∞";
+                txtAtt.Text = MyExtension.LamTronDenSoThapPhanThu_i(Math.PI * D * D / 4, 0).ToString();
+                return;
+            }
             double ea = Math.Max(Lo * 1000.0 / 600.0, D / 30.0);
             double Ne0 = Math.Max(eta * M, N * ea / 1000.0);
             double A = Math.PI * D * D / 4 / 1E+6;
