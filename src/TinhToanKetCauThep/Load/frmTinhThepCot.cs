@@ -91,7 +91,7 @@ namespace Load
             int idTang = DataThepCot.IDTang;
             this.cboTang.DataSource = (object)null;
             this.cboTang.DataSource = (object)DataThepCot.lstTang;
-            this.cboTang.SelectedIndex = idTang;
+            this.cboTang.SelectedIndex = Math.Min(idTang, DataThepCot.lstTang.Count - 1);
         }
 
         private void ShowBeTong()
@@ -305,6 +305,7 @@ namespace Load
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
 
             bool flag = false;
