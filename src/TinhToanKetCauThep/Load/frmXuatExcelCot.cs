@@ -230,6 +230,11 @@ namespace Load
             {
                 this.DialogResult = DialogResult.OK;
             }
+            else
+            {
+                MessageBox.Show(e.Error.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Enabled = true;
+            }
         }
 
         private void cboChonTang_SelectedIndexChanged(object sender, EventArgs e)
