@@ -297,7 +297,8 @@ namespace Load
         private void ReadEtab18(string pathCsdl)
         {
             string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathCsdl;
-            OleDbConnection conn = new OleDbConnection(connectionString);
+            using (OleDbConnection conn = new OleDbConnection(connectionString))
+            {
             try
             {
                 conn.Open();
@@ -418,6 +419,7 @@ namespace Load
                     oleDbDataReader4.Close();
                 }
             }
+            }
         }
 
         private void ReadEtab974(string pathCsdl)
@@ -425,7 +427,8 @@ namespace Load
             try
             {
                 string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pathCsdl;
-                OleDbConnection conn = new OleDbConnection(connectionString);
+                using (OleDbConnection conn = new OleDbConnection(connectionString))
+                {
                 conn.Open();
                 bool flag = false;
                 List<string> stringList = new List<string>();
@@ -643,11 +646,13 @@ namespace Load
 
                     oleDbDataReader8.Close();
                 }
+                }
             }
             catch (Exception)
             {
                 string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathCsdl;
-                OleDbConnection conn = new OleDbConnection(connectionString);
+                using (OleDbConnection conn = new OleDbConnection(connectionString))
+                {
                 conn.Open();
                 bool flag = false;
                 List<string> stringList = new List<string>();
@@ -757,6 +762,7 @@ namespace Load
                     }
 
                     oleDbDataReader4.Close();
+                }
                 }
             }
         }
