@@ -137,6 +137,10 @@ namespace Load.Tests
             GoO(frm, "gridThepCot", 0, ("Loy", 4.2));
             Tim<Button>(frm, "btnRun").PerformClick();
             Assert.True(DataThepCot.lstThepCotTinhToan[0].Att > att);
+            // Loy = 7 m: Ncr = 2.5.Eb.Iy/Loy² < N = 180 T, cột mất ổn định: Att bằng cả tiết diện Cx.Cy
+            GoO(frm, "gridThepCot", 0, ("Loy", 7.0));
+            Tim<Button>(frm, "btnRun").PerformClick();
+            Assert.Equal(120000.0, DataThepCot.lstThepCotTinhToan[0].Att);
             frm.Close();
         }
 

@@ -815,6 +815,8 @@ namespace Load
             double num6 = 2.5 * Eb * num5 / (Lox * Lox);
             double num7 = Cy * Cy * Cy * Cx / 12E+12;
             double num8 = 2.5 * Eb * num7 / (Loy * Loy);
+            if ((num2 >= 28.0 && N >= num6) || (num3 >= 28.0 && N >= num8))
+                return Cx * Cy;
             double val5;
             double val6;
             if (num2 < 28.0)
