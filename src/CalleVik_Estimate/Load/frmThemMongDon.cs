@@ -205,6 +205,7 @@ namespace Load
         {
             if (gridTenMong.SelectedRows.Count > 0)
             {
+                ShowPointCuaMong();
                 //vòng lặp PointCuaMong
                 if (gridPointCuaMong.Rows.Count > 0)
                 {
