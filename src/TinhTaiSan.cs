@@ -304,7 +304,7 @@ namespace Load
             ShowLVL();
             if (currentLVL > 0)
             {
-                gridLopVatLieu.Rows[currentLVL - 1].Cells["TenLVL"].Selected = true;
+                gridLopVatLieu.CurrentCell = gridLopVatLieu.Rows[currentLVL - 1].Cells["TenLVL"];
             }
             else
                if (gridLopVatLieu.RowCount > 1)
@@ -329,7 +329,7 @@ namespace Load
             lstLopVatLieu[leftIndexLVL] = lstLopVatLieu[indexCurrentLVL];
             lstLopVatLieu[indexCurrentLVL] = temLVL;
             ShowLVL();
-            gridLopVatLieu.Rows[leftIndexLVL].Cells["TenLVL"].Selected = true;
+            gridLopVatLieu.CurrentCell = gridLopVatLieu.Rows[leftIndexLVL].Cells["TenLVL"];
         }
 
         private void btnDownLVL_Click(object sender, EventArgs e)
@@ -347,7 +347,7 @@ namespace Load
             lstLopVatLieu[rightIndexLVL] = lstLopVatLieu[indexCurrentLVL];
             lstLopVatLieu[indexCurrentLVL] = temLVL;
             ShowLVL();
-            gridLopVatLieu.Rows[rightIndexLVL].Cells["TenLVL"].Selected = true;
+            gridLopVatLieu.CurrentCell = gridLopVatLieu.Rows[rightIndexLVL].Cells["TenLVL"];
         }
     }
 }

@@ -135,7 +135,7 @@ namespace Load
             DiaChat diaChat = new DiaChat(stt, "", 0, 0, 0, 0, 0, 0);
             DataMongDon.lstDiaChat.Add(diaChat);
             ShowDiaChat();
-            gridSoLieuDiaChat.Rows[DataMongDon.lstDiaChat.Count - 1].Cells["Lop"].Selected = true;
+            gridSoLieuDiaChat.CurrentCell = gridSoLieuDiaChat.Rows[DataMongDon.lstDiaChat.Count - 1].Cells["Lop"];
             gridSoLieuDiaChat.Focus();
         }
 
@@ -146,7 +146,7 @@ namespace Load
             ShowDiaChat();
             if (DataMongDon.lstDiaChat.Count > 0)
             {
-                gridSoLieuDiaChat.Rows[DataMongDon.lstDiaChat.Count - 1].Cells["Lop"].Selected = true;
+                gridSoLieuDiaChat.CurrentCell = gridSoLieuDiaChat.Rows[DataMongDon.lstDiaChat.Count - 1].Cells["Lop"];
             }
         }
 

@@ -298,7 +298,7 @@ namespace Load
             lvl_new.TaiTrongTinhToan = "";
             lstLopVatLieu.Add(lvl_new);
             this.ShowLVL();
-            gridLVL.Rows[lstLopVatLieu.Count - 1].Cells["TenLVL"].Selected = true;
+            gridLVL.CurrentCell = gridLVL.Rows[lstLopVatLieu.Count - 1].Cells["TenLVL"];
             gridLVL.Focus();
         }
         private void btnXoaLVL_Click(object sender, EventArgs e)
@@ -314,7 +314,7 @@ namespace Load
             this.ShowLVL();
             if (index_lvl > 0)
             {
-                gridLVL.Rows[index_lvl - 1].Cells["TenLVL"].Selected = true;
+                gridLVL.CurrentCell = gridLVL.Rows[index_lvl - 1].Cells["TenLVL"];
             }
             else if (gridLVL.RowCount > 1)
             {
@@ -377,7 +377,7 @@ namespace Load
             lstLopVatLieu[vitrihientai_up] = lstLopVatLieu[index_tt];
             lstLopVatLieu[index_tt] = item_besau;
             this.ShowLVL();
-            gridLVL.Rows[vitrihientai_up].Cells["TenLVL"].Selected = true;
+            gridLVL.CurrentCell = gridLVL.Rows[vitrihientai_up].Cells["TenLVL"];
         }
         private void btnDownLVL_Click(object sender, EventArgs e)
         {
@@ -397,7 +397,7 @@ namespace Load
             lstLopVatLieu[vitrihientai_down] = lstLopVatLieu[index_lvl];
             lstLopVatLieu[index_lvl] = item_truoc;
             this.ShowLVL();
-            gridLVL.Rows[vitrihientai_down].Cells["TenLVL"].Selected = true;
+            gridLVL.CurrentCell = gridLVL.Rows[vitrihientai_down].Cells["TenLVL"];
         }
 
         private void btnThemCCT_Click(object sender, EventArgs e)
@@ -416,7 +416,7 @@ namespace Load
             cct_new.TaiTrongTinhToanKeDenHeSoCua = "";
             lstChieuCaoTuong.Add(cct_new);
             this.ShowChieuCaoTuong();
-            gridCCT.Rows[lstChieuCaoTuong.Count - 1].Cells["ChieuCao"].Selected = true;
+            gridCCT.CurrentCell = gridCCT.Rows[lstChieuCaoTuong.Count - 1].Cells["ChieuCao"];
             gridCCT.Focus();
         }
         private void btnXoaCCT_Click(object sender, EventArgs e)
@@ -431,7 +431,7 @@ namespace Load
             this.ShowChieuCaoTuong();
             if (index_cct > 0)
             {
-                gridCCT.Rows[index_cct - 1].Cells["ChieuCao"].Selected = true;
+                gridCCT.CurrentCell = gridCCT.Rows[index_cct - 1].Cells["ChieuCao"];
             }
             else if (gridCCT.RowCount > 1)
             {
@@ -457,7 +457,7 @@ namespace Load
             lstChieuCaoTuong[vitrihientai_up] = lstChieuCaoTuong[index_tt];
             lstChieuCaoTuong[index_tt] = item_besau;
             this.ShowChieuCaoTuong();
-            gridCCT.Rows[vitrihientai_up].Cells["ChieuCao"].Selected = true;
+            gridCCT.CurrentCell = gridCCT.Rows[vitrihientai_up].Cells["ChieuCao"];
         }
         private void btnDownCCT_Click(object sender, EventArgs e)
         {
@@ -477,7 +477,7 @@ namespace Load
             lstChieuCaoTuong[vitrihientai_down] = lstChieuCaoTuong[index_cct];
             lstChieuCaoTuong[index_cct] = item_truoc;
             this.ShowChieuCaoTuong();
-            gridCCT.Rows[vitrihientai_down].Cells["ChieuCao"].Selected = true;
+            gridCCT.CurrentCell = gridCCT.Rows[vitrihientai_down].Cells["ChieuCao"];
         }
 
         private void txtHeSoCua_TextChanged(object sender, EventArgs e)
