@@ -430,7 +430,15 @@ namespace Load
                         ws.PrinterSettings.FooterMargin = (decimal).3;
 
                         Byte[] bin = p.GetAsByteArray();
-                        File.WriteAllBytes(saveFile, bin);
+                        try
+                        {
+                            File.WriteAllBytes(saveFile, bin);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                         this.Close();
                         DialogResult d = MessageBox.Show("Đã xuất excel xong, bạn có muốn mở file excel lên không", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Information);

@@ -401,7 +401,15 @@ namespace Load
                         iRow = 1;
 
                         byte[] bin = excel.GetAsByteArray();
-                        File.WriteAllBytes(pathFilessDoan, bin);
+                        try
+                        {
+                            File.WriteAllBytes(pathFilessDoan, bin);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         this.Close();
                         DialogResult dialogResult = MessageBox.Show("Đã xuất excel xong, bạn có muốn mở file excel lên không", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                         if (dialogResult == DialogResult.Yes)
