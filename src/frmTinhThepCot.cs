@@ -89,15 +89,15 @@ namespace Load
             if (DataThepCot.lstTang.Count <= 0)
                 return;
             int idTang = DataThepCot.IDTang;
-            this.cboTang.DataSource = (object)null;
-            this.cboTang.DataSource = (object)DataThepCot.lstTang;
+            this.cboTang.DataSource = null;
+            this.cboTang.DataSource = DataThepCot.lstTang;
             this.cboTang.SelectedIndex = Math.Min(idTang, DataThepCot.lstTang.Count - 1);
         }
 
         private void ShowBeTong()
         {
             int idBetong = DataThepCot.IDBetong;
-            this.cboBeTong.DataSource = (object)dataDonVi.lstBeTong;
+            this.cboBeTong.DataSource = dataDonVi.lstBeTong;
             this.cboBeTong.DisplayMember = "Name";
             this.cboBeTong.SelectedIndex = idBetong;
         }
@@ -105,7 +105,7 @@ namespace Load
         private void ShowCotThep()
         {
             int idThep = DataThepCot.IDThep;
-            this.cboThepDoc.DataSource = (object)dataDonVi.lstNhomThep;
+            this.cboThepDoc.DataSource = dataDonVi.lstNhomThep;
             this.cboThepDoc.DisplayMember = "Name";
             this.cboThepDoc.SelectedIndex = idThep;
         }
@@ -163,9 +163,9 @@ namespace Load
                 DataThepCot.lstThepCotChon = DataThepCot.lstThepCotTinhToan;
             }
 
-            this.bsThepCot.DataSource = (object)DataThepCot.lstThepCotChon;
-            this.gridThepCot.DataSource = (object)null;
-            this.gridThepCot.DataSource = (object)this.bsThepCot;
+            this.bsThepCot.DataSource = DataThepCot.lstThepCotChon;
+            this.gridThepCot.DataSource = null;
+            this.gridThepCot.DataSource = this.bsThepCot;
             this.gridThepCot = DataThepCot.FormatGridThepCot(this.gridThepCot);
             if (this.gridThepCot.Rows.Count > 0)
             {
@@ -272,7 +272,7 @@ namespace Load
             for (int index = 0; index < DataThepCot.lstToHop.Count; ++index)
                 DataThepCot.lstToHop[index].ID = index;
             List<PhanTuCot> source1 = new List<PhanTuCot>();
-            source1.AddRange((IEnumerable<PhanTuCot>)DataThepCot.lstPhanTu.GroupBy(t => t.Name).Select(g => g.First()).ToList());
+            source1.AddRange(DataThepCot.lstPhanTu.GroupBy(t => t.Name).Select(g => g.First()).ToList());
             DataThepCot.lstPhanTu = new List<PhanTuCot>();
             for (int index = 0; index < source1.Count; ++index)
             {
@@ -285,7 +285,7 @@ namespace Load
             this.TinhToan();
             DataThepCot.lstThepCotTinhToan = DataThepCot.lstThepCot;
             this.ShowThepCot();
-            int num1 = (int)MessageBox.Show("Đã nhập xong dữ liệu !");
+            MessageBox.Show("Đã nhập xong dữ liệu !");
             this.chkTenCot.Checked = false;
             this.ChonToHopTinhToan();
             this.ThemTenCot();
@@ -900,7 +900,7 @@ namespace Load
             if (frmToHop.ShowDialog() != DialogResult.OK)
                 return;
             this.ShowThepCot();
-            int num = (int)MessageBox.Show("Đã lọc tổ hợp xong !");
+            MessageBox.Show("Đã lọc tổ hợp xong !");
         }
 
         private void btnToHop_Click(object sender, EventArgs e)
@@ -999,8 +999,8 @@ namespace Load
           DataGridViewCellEventArgs e)
         {
             DataThepCot.EditCellGridThepCot(sender, e);
-            this.bsThepCot.DataSource = (object)DataThepCot.lstThepCotChon;
-            this.gridThepCot.DataSource = (object)this.bsThepCot;
+            this.bsThepCot.DataSource = DataThepCot.lstThepCotChon;
+            this.gridThepCot.DataSource = this.bsThepCot;
             this.gridThepCot = DataThepCot.FormatGridThepCot(this.gridThepCot);
             this.ControlCxCy();
         }
@@ -1025,7 +1025,7 @@ namespace Load
                 }
             }
             this.ShowLocTenCot();
-            int num = (int)MessageBox.Show("Đã thêm xong tên cột !");
+            MessageBox.Show("Đã thêm xong tên cột !");
         }
 
         private void ShowLocTenCot()
@@ -1035,8 +1035,8 @@ namespace Load
                 return;
             List<TenCot> list = DataThepCot.lstTenCot.ToList<TenCot>();
             int idTenCot = DataThepCot.IDTenCot;
-            this.cboTenCot.DataSource = (object)null;
-            this.cboTenCot.DataSource = (object)list;
+            this.cboTenCot.DataSource = null;
+            this.cboTenCot.DataSource = list;
             this.cboTenCot.DisplayMember = "Name";
             this.cboTenCot.SelectedIndex = idTenCot;
         }
@@ -1106,12 +1106,12 @@ namespace Load
                 double num8 = num3 * 100.0 / num7;
                 double num9 = MyExtension.LamTronDenSoThapPhanThu_i(num8, 2);
                 if (num3 >= num4 && num9 <= DataThepCot.HamLuongCotThepMax && str == "OK")
-                    gridThepCot.Rows[index].Cells["Test"].Value = (object)"OK";
+                    gridThepCot.Rows[index].Cells["Test"].Value = "OK";
                 else
-                    gridThepCot.Rows[index].Cells["Test"].Value = (object)"NOT OK";
-                gridThepCot.Rows[index].Cells["Atk"].Value = (object)MyExtension.Format1(MyExtension.LamTronDenSoThapPhanThu_i(num3, 0));
-                gridThepCot.Rows[index].Cells["HamLuongCotThep"].Value = (object)MyExtension.Format1(num9);
-                gridThepCot.Rows[index].Cells["a"].Value = (object)MyExtension.Format1(d);
+                    gridThepCot.Rows[index].Cells["Test"].Value = "NOT OK";
+                gridThepCot.Rows[index].Cells["Atk"].Value = MyExtension.Format1(MyExtension.LamTronDenSoThapPhanThu_i(num3, 0));
+                gridThepCot.Rows[index].Cells["HamLuongCotThep"].Value = MyExtension.Format1(num9);
+                gridThepCot.Rows[index].Cells["a"].Value = MyExtension.Format1(d);
             }
             this.gridThepCot = gridThepCot;
         }
@@ -1192,20 +1192,20 @@ namespace Load
                 saveFileDialog1.Title = "Tính thép cột mới";
                 if (FileFactory.Save<TinhToanThepCot>(tinhToanThepCot, this.txtPath.Text))
                 {
-                    int num = (int)MessageBox.Show("Lưu thành công !");
+                    MessageBox.Show("Lưu thành công !");
                 }
                 else
                 {
-                    int num = (int)MessageBox.Show("Lưu thất bại !");
+                    MessageBox.Show("Lưu thất bại !");
                 }
             }
             else if (FileFactory.Save<TinhToanThepCot>(tinhToanThepCot, this.txtPath.Text))
             {
-                int num = (int)MessageBox.Show("Lưu thành công !");
+                MessageBox.Show("Lưu thành công !");
             }
             else
             {
-                int num = (int)MessageBox.Show("Lưu thất bại !");
+                MessageBox.Show("Lưu thất bại !");
             }
         }
 
@@ -1245,7 +1245,7 @@ namespace Load
             DataThepCot.LocTang = data.LocTang;
             DataThepCot.LocPhanTu = data.LocPhanTu;
             this.GanDuLieuOpen();
-            int num = (int)MessageBox.Show("Mở thành công !");
+            MessageBox.Show("Mở thành công !");
         }
 
         private void GanDuLieuOpen()
@@ -1279,7 +1279,7 @@ namespace Load
                 : DataThepCot.lstPhanTu;
             if (lst.Count > 0)
             {
-                this.cboPhanTu.DataSource = (object)lst;
+                this.cboPhanTu.DataSource = lst;
                 this.cboPhanTu.DisplayMember = "Name";
                 this.cboPhanTu.SelectedIndex = Math.Min(idPhanTu, lst.Count - 1);
             }
