@@ -804,93 +804,93 @@ namespace Load
           double Rsc)
         {
             double a = 50.0;
-            double val2 = Math.Max(Lox * 1000.0 / 600.0, Cx / 30.0);
-            double val1 = Math.Max(Loy * 1000.0 / 600.0, Cy / 30.0);
-            double num1 = 0.4;
+            double eaX = Math.Max(Lox * 1000.0 / 600.0, Cx / 30.0);
+            double eaY = Math.Max(Loy * 1000.0 / 600.0, Cy / 30.0);
+            double m0 = 0.4;
             double Xi_R = MyExtension.Getdouble(txtXiR);
-            double num2 = MyExtension.LamTron(1000.0 * Lox / (0.288 * Cx), true, 2);
-            double num3 = MyExtension.LamTron(1000.0 * Loy / (0.288 * Cy), true, 2);
-            double num4 = Math.Max(num2, num3);
-            double num5 = Cx * Cx * Cx * Cy / 12E+12;
-            double num6 = 2.5 * Eb * num5 / (Lox * Lox);
-            double num7 = Cy * Cy * Cy * Cx / 12E+12;
-            double num8 = 2.5 * Eb * num7 / (Loy * Loy);
-            if ((num2 >= 28.0 && N >= num6) || (num3 >= 28.0 && N >= num8))
+            double lamdaX = MyExtension.LamTron(1000.0 * Lox / (0.288 * Cx), true, 2);
+            double lamdaY = MyExtension.LamTron(1000.0 * Loy / (0.288 * Cy), true, 2);
+            double lamda = Math.Max(lamdaX, lamdaY);
+            double Ix = Cx * Cx * Cx * Cy / 12E+12;
+            double NcrX = 2.5 * Eb * Ix / (Lox * Lox);
+            double Iy = Cy * Cy * Cy * Cx / 12E+12;
+            double NcrY = 2.5 * Eb * Iy / (Loy * Loy);
+            if ((lamdaX >= 28.0 && N >= NcrX) || (lamdaY >= 28.0 && N >= NcrY))
                 return Cx * Cy;
-            double val5;
-            double val6;
-            if (num2 < 28.0)
+            double etaX;
+            double Mx1;
+            if (lamdaX < 28.0)
             {
-                val5 = 1.0;
-                val6 = Mx;
+                etaX = 1.0;
+                Mx1 = Mx;
             }
             else
             {
-                val5 = 1.0 / (1.0 - N / num6);
-                val6 = Mx * val5;
+                etaX = 1.0 / (1.0 - N / NcrX);
+                Mx1 = Mx * etaX;
             }
-            double val7;
-            double val8;
-            if (num3 < 28.0)
+            double etaY;
+            double My1;
+            if (lamdaY < 28.0)
             {
-                val7 = 1.0;
-                val8 = My;
+                etaY = 1.0;
+                My1 = My;
             }
             else
             {
-                val7 = 1.0 / (1.0 - N / num8);
-                val8 = My * val7;
+                etaY = 1.0 / (1.0 - N / NcrY);
+                My1 = My * etaY;
             }
-            double num9 = val6;
-            double num10 = val8;
-            double num11;
-            double val1_1;
-            double val2_1;
-            double val3;
-            if (val6 / Cx >= val8 / Cy)
+            double M1 = Mx1;
+            double M2 = My1;
+            double h;
+            double b;
+            double h0;
+            double ea;
+            if (Mx1 / Cx >= My1 / Cy)
             {
-                num11 = Cx;
-                val1_1 = Cy;
-                val2_1 = num11 - a;
-                val3 = val2 + 0.2 * val1;
+                h = Cx;
+                b = Cy;
+                h0 = h - a;
+                ea = eaX + 0.2 * eaY;
             }
             else
             {
-                num9 = val8;
-                num10 = val6;
-                num11 = Cy;
-                val1_1 = Cx;
-                val2_1 = num11 - a;
-                val3 = val1 + 0.2 * val2;
+                M1 = My1;
+                M2 = Mx1;
+                h = Cy;
+                b = Cx;
+                h0 = h - a;
+                ea = eaY + 0.2 * eaX;
             }
-            double d = num11 - 2.0 * a;
-            double num12 = N * 1000000.0 / (Rb * val1_1);
-            if (num12 <= val2_1)
-                num1 = 1.0 - 0.6 * num12 / val2_1;
-            double val1_2 = num9 + num1 * num10 * num11 / val1_1;
-            double val2_2 = 1000.0 * val1_2 / N;
-            double val2_3 = Math.Max(val2_2, val3);
-            double val1_3 = val2_3 + num11 / 2.0 - a;
-            double num13 = val2_3 / val2_1;
-            double val2_4;
-            if (num13 <= 0.3)
+            double d = h - 2.0 * a;
+            double x1 = N * 1000000.0 / (Rb * b);
+            if (x1 <= h0)
+                m0 = 1.0 - 0.6 * x1 / h0;
+            double M = M1 + m0 * M2 * h / b;
+            double e1 = 1000.0 * M / N;
+            double e0 = Math.Max(e1, ea);
+            double e = e0 + h / 2.0 - a;
+            double epsilon = e0 / h0;
+            double As;
+            if (epsilon <= 0.3)
             {
-                double num14 = 1.0 / ((0.5 - num13) * (2.0 + num13));
-                double num15 = 1.0;
-                if (num4 > 14.0)
-                    num15 = 1.028 - 2.88E-05 * num4 * num4 - 0.0016 * num4;
-                double num16 = num15 + (1.0 - num15) * num13 / 0.3;
-                val2_4 = (num14 * N / num16 - Rb * val1_1 * num11 / 1000000.0) / (Rsc - Rb);
+                double gammaE = 1.0 / ((0.5 - epsilon) * (2.0 + epsilon));
+                double phi = 1.0;
+                if (lamda > 14.0)
+                    phi = 1.028 - 2.88E-05 * lamda * lamda - 0.0016 * lamda;
+                double phiE = phi + (1.0 - phi) * epsilon / 0.3;
+                As = (gammaE * N / phiE - Rb * b * h / 1000000.0) / (Rsc - Rb);
             }
-            else if (num12 > Xi_R * val2_1)
+            else if (x1 > Xi_R * h0)
             {
-                double num14 = val2_3 / num11;
-                double num15 = (Xi_R + (1.0 - Xi_R) / (1.0 + 50.0 * num14 * num14)) * val2_1;
-                val2_4 = (N * val1_3 / 1000.0 - Rb * val1_1 * num15 * (val2_1 - num15 / 2.0) / 1000000000.0) / (0.4 * Rsc * d / 1000.0);
+                double epsilon0 = e0 / h;
+                double x = (Xi_R + (1.0 - Xi_R) / (1.0 + 50.0 * epsilon0 * epsilon0)) * h0;
+                As = (N * e / 1000.0 - Rb * b * x * (h0 - x / 2.0) / 1000000000.0) / (0.4 * Rsc * d / 1000.0);
             }
             else
-                val2_4 = N * (val1_3 + 0.5 * num12 - val2_1) / (0.4 * Rs * d);
-            return Math.Max(val2_4 * 1000000.0, val1_1 * num11 * MyExtension.Getdouble(txtHamLuongCotThepMin) / 100.0);
+                As = N * (e + 0.5 * x1 - h0) / (0.4 * Rs * d);
+            return Math.Max(As * 1000000.0, b * h * MyExtension.Getdouble(txtHamLuongCotThepMin) / 100.0);
         }
 
         private void ChonToHopTinhToan()
@@ -948,7 +948,7 @@ namespace Load
 
         private int[] IDRbRs(double Rb, double Rs)
         {
-            int[] numArray = new int[4];
+            int[] id = new int[4];
             for (int index = 0; index < DataThepCot.lstRb.Count; ++index)
             {
                 double num = DataThepCot.lstRb[index];
@@ -956,8 +956,8 @@ namespace Load
                 {
                     if (index > 0)
                     {
-                        numArray[0] = index - 1;
-                        numArray[1] = index;
+                        id[0] = index - 1;
+                        id[1] = index;
                     }
                     break;
                 }
@@ -969,29 +969,28 @@ namespace Load
                 {
                     if (index > 0)
                     {
-                        numArray[2] = index - 1;
-                        numArray[3] = index;
+                        id[2] = index - 1;
+                        id[3] = index;
                     }
                     break;
                 }
             }
-            return numArray;
+            return id;
         }
 
         private double XiR(double rb, double rs)
         {
-            double num1 = 0.0;
-            int[] numArray = this.IDRbRs(rb, rs);
-            double lstR1 = DataThepCot.lstRb[numArray[0]];
-            double lstR2 = DataThepCot.lstRb[numArray[1]];
-            double lstR3 = DataThepCot.lstRs[numArray[2]];
-            double lstR4 = DataThepCot.lstRs[numArray[3]];
-            double num2 = DataThepCot.lstXiR[numArray[2], numArray[0]];
-            double num3 = DataThepCot.lstXiR[numArray[2], numArray[1]];
-            double num4 = DataThepCot.lstXiR[numArray[3], numArray[0]];
-            double num5 = DataThepCot.lstXiR[numArray[3], numArray[1]];
-            double num6 = Common.NoiSuyHaiChieu(lstR1, lstR2, lstR3, lstR4, num2, num3, num4, num5, rb, rs);
-            return MyExtension.LamTronDenSoThapPhanThu_i(num6, 3);
+            int[] id = this.IDRbRs(rb, rs);
+            double rb1 = DataThepCot.lstRb[id[0]];
+            double rb2 = DataThepCot.lstRb[id[1]];
+            double rs1 = DataThepCot.lstRs[id[2]];
+            double rs2 = DataThepCot.lstRs[id[3]];
+            double xi1 = DataThepCot.lstXiR[id[2], id[0]];
+            double xi2 = DataThepCot.lstXiR[id[2], id[1]];
+            double xi3 = DataThepCot.lstXiR[id[3], id[0]];
+            double xi4 = DataThepCot.lstXiR[id[3], id[1]];
+            double xiR = Common.NoiSuyHaiChieu(rb1, rb2, rs1, rs2, xi1, xi2, xi3, xi4, rb, rs);
+            return MyExtension.LamTronDenSoThapPhanThu_i(xiR, 3);
         }
 
         private void gridThepCot_CellEndEdit(
@@ -1088,32 +1087,30 @@ namespace Load
 
         private void TinhToanLai()
         {
-            DataGridView gridThepCot = this.gridThepCot;
             for (int index = 0; index < gridThepCot.Rows.Count; ++index)
             {
-                double num1 = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["n1"].Value?.ToString() ?? "");
-                double num2 = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["D1"].Value?.ToString() ?? "");
-                double num3 = num1 * Math.PI * num2 * num2 / 4.0;
-                double num4 = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["Att"].Value?.ToString() ?? "");
-                double num5 = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["Cx"].Value?.ToString() ?? "");
-                double num6 = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["Cy"].Value?.ToString() ?? "");
-                string str = gridThepCot.Rows[index].Cells["CxChiaCy"].Value?.ToString() ?? "";
-                double val2 = 50.0;
-                if (num3 != 0.0)
-                    val2 = DataThepCot.abv + num2 / 2.0;
-                double d = MyExtension.LamTron(val2, true, 2);
-                double num7 = num5 * num6;
-                double num8 = num3 * 100.0 / num7;
-                double num9 = MyExtension.LamTronDenSoThapPhanThu_i(num8, 2);
-                if (num3 >= num4 && num9 <= DataThepCot.HamLuongCotThepMax && str == "OK")
+                double n1 = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["n1"].Value?.ToString() ?? "");
+                double D1 = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["D1"].Value?.ToString() ?? "");
+                double Atk = n1 * Math.PI * D1 * D1 / 4.0;
+                double Att = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["Att"].Value?.ToString() ?? "");
+                double Cx = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["Cx"].Value?.ToString() ?? "");
+                double Cy = MyExtension.Getdouble(gridThepCot.Rows[index].Cells["Cy"].Value?.ToString() ?? "");
+                string cxChiaCy = gridThepCot.Rows[index].Cells["CxChiaCy"].Value?.ToString() ?? "";
+                double a = 50.0;
+                if (Atk != 0.0)
+                    a = DataThepCot.abv + D1 / 2.0;
+                double d = MyExtension.LamTron(a, true, 2);
+                double A = Cx * Cy;
+                double hamLuong = Atk * 100.0 / A;
+                double hamLuongLamTron = MyExtension.LamTronDenSoThapPhanThu_i(hamLuong, 2);
+                if (Atk >= Att && hamLuongLamTron <= DataThepCot.HamLuongCotThepMax && cxChiaCy == "OK")
                     gridThepCot.Rows[index].Cells["Test"].Value = "OK";
                 else
                     gridThepCot.Rows[index].Cells["Test"].Value = "NOT OK";
-                gridThepCot.Rows[index].Cells["Atk"].Value = MyExtension.Format1(MyExtension.LamTronDenSoThapPhanThu_i(num3, 0));
-                gridThepCot.Rows[index].Cells["HamLuongCotThep"].Value = MyExtension.Format1(num9);
+                gridThepCot.Rows[index].Cells["Atk"].Value = MyExtension.Format1(MyExtension.LamTronDenSoThapPhanThu_i(Atk, 0));
+                gridThepCot.Rows[index].Cells["HamLuongCotThep"].Value = MyExtension.Format1(hamLuongLamTron);
                 gridThepCot.Rows[index].Cells["a"].Value = MyExtension.Format1(d);
             }
-            this.gridThepCot = gridThepCot;
         }
 
         private void txtHamLuongCotThepMin_TextChanged(object sender, EventArgs e)
