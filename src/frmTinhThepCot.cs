@@ -271,13 +271,13 @@ namespace Load
             DataThepCot.lstTang = DataThepCot.lstTang.GroupBy(t => t).Select(g => g.First()).ToList();
             for (int index = 0; index < DataThepCot.lstToHop.Count; ++index)
                 DataThepCot.lstToHop[index].ID = index;
-            List<PhanTuCot> source1 = new List<PhanTuCot>();
-            source1.AddRange(DataThepCot.lstPhanTu.GroupBy(t => t.Name).Select(g => g.First()).ToList());
+            List<PhanTuCot> listPhanTu = new List<PhanTuCot>();
+            listPhanTu.AddRange(DataThepCot.lstPhanTu.GroupBy(t => t.Name).Select(g => g.First()).ToList());
             DataThepCot.lstPhanTu = new List<PhanTuCot>();
-            for (int index = 0; index < source1.Count; ++index)
+            for (int index = 0; index < listPhanTu.Count; ++index)
             {
-                source1[index].ID = index;
-                DataThepCot.lstPhanTu.Add(source1[index]);
+                listPhanTu[index].ID = index;
+                DataThepCot.lstPhanTu.Add(listPhanTu[index]);
             }
             this.ShowTang();
             this.ShowLocPhanTu();
@@ -346,15 +346,15 @@ namespace Load
                 command1.CommandText = "Select * from [Program Control]";
                 command1.Connection = conn;
                 OleDbDataReader oleDbDataReader1 = command1.ExecuteReader();
-                string text1 = "";
-                string str1 = "";
+                string donVi = "";
+                string phienBan = "";
                 while (oleDbDataReader1.Read())
                 {
-                    text1 = oleDbDataReader1.GetString(4);
-                    str1 = oleDbDataReader1.GetString(1).ToString().Split('.')[0];
+                    donVi = oleDbDataReader1.GetString(4);
+                    phienBan = oleDbDataReader1.GetString(1).ToString().Split('.')[0];
                 }
 
-                if (text1 != "tonf, m, C")
+                if (donVi != "tonf, m, C")
                 {
                     MessageBox.Show("Hãy chọn lại đơn vị tonf, m, C trước khi xuất file access từ etabs");
                 }
@@ -471,15 +471,15 @@ namespace Load
                     command1.CommandText = "Select * from [Program Control]";
                     command1.Connection = conn;
                     OleDbDataReader oleDbDataReader1 = command1.ExecuteReader();
-                    string text1 = "";
-                    string str1 = "";
+                    string donVi = "";
+                    string phienBan = "";
                     while (oleDbDataReader1.Read())
                     {
-                        text1 = oleDbDataReader1.GetString(4);
-                        str1 = oleDbDataReader1.GetString(1).ToString().Split('.')[0];
+                        donVi = oleDbDataReader1.GetString(4);
+                        phienBan = oleDbDataReader1.GetString(1).ToString().Split('.')[0];
                     }
 
-                    if (text1 != "tonf, m, C")
+                    if (donVi != "tonf, m, C")
                     {
                         MessageBox.Show("Hãy chọn lại đơn vị tonf, m, C trước khi xuất file access từ etabs");
                     }
@@ -692,15 +692,15 @@ namespace Load
                 command1.CommandText = "Select * from [Program Control]";
                 command1.Connection = conn;
                 OleDbDataReader oleDbDataReader1 = command1.ExecuteReader();
-                string text1 = "";
-                string text2 = "";
+                string donVi = "";
+                string phienBan = "";
                 while (oleDbDataReader1.Read())
                 {
-                    text1 = oleDbDataReader1.GetString(4);
-                    text2 = oleDbDataReader1.GetString(1).ToString().Split('.')[0];
+                    donVi = oleDbDataReader1.GetString(4);
+                    phienBan = oleDbDataReader1.GetString(1).ToString().Split('.')[0];
                 }
 
-                if (text1 != "tonf, m, C")
+                if (donVi != "tonf, m, C")
                 {
                     MessageBox.Show("Hãy chọn lại đơn vị tonf, m, C trước khi xuất file access từ etabs");
                 }
