@@ -50,8 +50,7 @@ namespace Load
         {
             var stylereadonly = new DataGridViewCellStyle { BackColor = Color.FromArgb(226,226,226) };
             DataGridViewCellStyle white = new DataGridViewCellStyle { BackColor = Color.White };
-            List<Column> colHienTay = new List<Column>();
-            colHienTay = ListColumn.colGioDong;
+            List<Column> colHienTay = ListColumn.colGioDong;
 
             foreach (Column col in colHienTay)
             {

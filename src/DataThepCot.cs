@@ -71,8 +71,7 @@ namespace Load
                 BackColor = System.Drawing.Color.White,
             };
 
-            List<Column> lstColumnMau = new List<Column>();
-            lstColumnMau = ListColumn.colPhanTuCuaCot;
+            List<Column> lstColumnMau = ListColumn.colPhanTuCuaCot;
             foreach (Column col in lstColumnMau)
             {
                 grid.Columns[col.Name].HeaderText = col.HeaderText;
@@ -100,8 +99,7 @@ namespace Load
                 BackColor = System.Drawing.Color.White,
             };
 
-            List<Column> lstColumnMau = new List<Column>();
-            lstColumnMau = ListColumn.colPhanTuCot;
+            List<Column> lstColumnMau = ListColumn.colPhanTuCot;
             foreach (Column col in lstColumnMau)
             {
                 grid.Columns[col.Name].HeaderText = col.HeaderText;
@@ -128,8 +126,7 @@ namespace Load
                 BackColor = System.Drawing.Color.White,
             };
 
-            List<Column> lstColumnMau = new List<Column>();
-            lstColumnMau = ListColumn.colTenCot;
+            List<Column> lstColumnMau = ListColumn.colTenCot;
             foreach (Column col in lstColumnMau)
             {
                 grid.Columns[col.Name].HeaderText = col.HeaderText;
@@ -164,8 +161,7 @@ namespace Load
             };
 
 
-            List<Column> lstColumnMau = new List<Column>();
-            lstColumnMau = ListColumn.colThepCot;
+            List<Column> lstColumnMau = ListColumn.colThepCot;
             foreach (Column col in lstColumnMau)
             {
                 grid.Columns[col.Name].HeaderText = col.HeaderText;

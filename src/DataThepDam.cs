@@ -53,8 +53,7 @@ namespace Load
                 BackColor = System.Drawing.Color.Pink
             };
 
-            List<Column> lstColumn = new List<Column>();
-            lstColumn = ListColumn.colThepDam;
+            List<Column> lstColumn = ListColumn.colThepDam;
 
             foreach (Column col in lstColumn)
             {
@@ -173,8 +172,7 @@ namespace Load
             {
                 BackColor = System.Drawing.Color.White
             };
-            List<Column> lstColumn = new List<Column>();
-            lstColumn = ListColumn.colPhanTu;
+            List<Column> lstColumn = ListColumn.colPhanTu;
 
             foreach (Column col in lstColumn)
             {
@@ -201,8 +199,7 @@ namespace Load
             {
                 BackColor = System.Drawing.Color.White
             };
-            List<Column> lstColumn = new List<Column>();
-            lstColumn = ListColumn.colPhanTuCuaDam;
+            List<Column> lstColumn = ListColumn.colPhanTuCuaDam;
       
             foreach(Column col in lstColumn)
             {
@@ -227,8 +224,7 @@ namespace Load
             {
                 BackColor = System.Drawing.Color.White
             };
-            List<Column> lstColumn = new List<Column>();
-            lstColumn = ListColumn.colTenDam;
+            List<Column> lstColumn = ListColumn.colTenDam;
 
             foreach (Column col in lstColumn)
             {

@@ -45,8 +45,7 @@ namespace Load
                 BackColor = System.Drawing.Color.White,
             };
 
-            List<Column> lstColumnMau = new List<Column>();
-            lstColumnMau = ListColumn.colThepSan;
+            List<Column> lstColumnMau = ListColumn.colThepSan;
             foreach (Column col in lstColumnMau)
             {
                 grid.Columns[col.Name].HeaderText = col.HeaderText;
@@ -74,8 +73,7 @@ namespace Load
                 BackColor = System.Drawing.Color.White,
             };
 
-            List<Column> lstColumnMau = new List<Column>();
-            lstColumnMau = ListColumn.colTenSan;
+            List<Column> lstColumnMau = ListColumn.colTenSan;
             foreach (Column col in lstColumnMau)
             {
                 grid.Columns[col.Name].HeaderText = col.HeaderText;

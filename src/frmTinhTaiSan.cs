@@ -56,7 +56,6 @@ namespace Load
             {
                 if (gridTinhTaiSan.SelectedCells.Count > 0)
                 {
-                    lstLopVatLieu = new List<LopVatLieu>();
                     lstLopVatLieu = DataTinhTaiSan.lstTinhTaiSan[gridTinhTaiSan.CurrentRow.Index].LopVatLieu;
                 }
                 else
@@ -197,8 +196,7 @@ namespace Load
             int numRowsTS = DataTinhTaiSan.lstTinhTaiSan.Count - 1;
             int leftIndexTS = indexCurrentTS - 1;
             if (leftIndexTS < 0) leftIndexTS = numRowsTS;
-            TinhTaiSan temTTS = new TinhTaiSan();
-            temTTS = DataTinhTaiSan.lstTinhTaiSan[leftIndexTS];
+            TinhTaiSan temTTS = DataTinhTaiSan.lstTinhTaiSan[leftIndexTS];
             DataTinhTaiSan.lstTinhTaiSan[leftIndexTS] = DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS];
             DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS] = temTTS;
             ShowTinhTaiSan();
@@ -216,8 +214,7 @@ namespace Load
             int numRowsTS = DataTinhTaiSan.lstTinhTaiSan.Count - 1;
             int rightIndexTS = indexCurrentTS + 1;
             if (rightIndexTS > numRowsTS) rightIndexTS = 0;
-            TinhTaiSan temTTS = new TinhTaiSan();
-            temTTS = DataTinhTaiSan.lstTinhTaiSan[rightIndexTS];
+            TinhTaiSan temTTS = DataTinhTaiSan.lstTinhTaiSan[rightIndexTS];
             DataTinhTaiSan.lstTinhTaiSan[rightIndexTS] = DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS];
             DataTinhTaiSan.lstTinhTaiSan[indexCurrentTS] = temTTS;
             ShowTinhTaiSan();
@@ -324,8 +321,7 @@ namespace Load
             int numRowsLVL = lstLopVatLieu.Count - 1;
             int leftIndexLVL = indexCurrentLVL - 1;
             if (leftIndexLVL < 0) leftIndexLVL = numRowsLVL;
-            LopVatLieu temLVL = new LopVatLieu();
-            temLVL = lstLopVatLieu[leftIndexLVL];
+            LopVatLieu temLVL = lstLopVatLieu[leftIndexLVL];
             lstLopVatLieu[leftIndexLVL] = lstLopVatLieu[indexCurrentLVL];
             lstLopVatLieu[indexCurrentLVL] = temLVL;
             ShowLVL();
@@ -342,8 +338,7 @@ namespace Load
             int numRowsLVL = lstLopVatLieu.Count - 1;
             int rightIndexLVL = indexCurrentLVL + 1;
             if (rightIndexLVL > numRowsLVL) rightIndexLVL = 0;
-            LopVatLieu temLVL = new LopVatLieu();
-            temLVL = lstLopVatLieu[rightIndexLVL];
+            LopVatLieu temLVL = lstLopVatLieu[rightIndexLVL];
             lstLopVatLieu[rightIndexLVL] = lstLopVatLieu[indexCurrentLVL];
             lstLopVatLieu[indexCurrentLVL] = temLVL;
             ShowLVL();

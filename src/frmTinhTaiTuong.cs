@@ -63,7 +63,6 @@ namespace Load
             {
                 if (gridTinhTaiTuong.SelectedCells.Count > 0)
                 {
-                    lstLopVatLieu = new List<LopVatLieu>();
                     lstLopVatLieu = DataTinhTaiTuong.lstTinhTaiTuong[gridTinhTaiTuong.CurrentRow.Index].LopVatLieu;
                 }
                 else
@@ -109,7 +108,6 @@ namespace Load
             {
                 if (gridTinhTaiTuong.SelectedCells.Count > 0)
                 {
-                    lstChieuCaoTuong = new List<ChieuCaoTuong>();
                     lstChieuCaoTuong = DataTinhTaiTuong.lstTinhTaiTuong[gridTinhTaiTuong.CurrentRow.Index].ChieuCaoTuong;
                 }
                 else
@@ -213,8 +211,7 @@ namespace Load
             {
                 vitrihientai_up = vitricuoi;
             }
-            TinhTaiTuong item_besau = new TinhTaiTuong();
-            item_besau = DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_up];
+            TinhTaiTuong item_besau = DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_up];
             DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_up] = DataTinhTaiTuong.lstTinhTaiTuong[index_tt];
             DataTinhTaiTuong.lstTinhTaiTuong[index_tt] = item_besau;
             this.ShowTinhTaiTuong();
@@ -233,8 +230,7 @@ namespace Load
             {
                 vitrihientai_down = 0;
             }
-            TinhTaiTuong item_truoc = new TinhTaiTuong();
-            item_truoc = DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_down];
+            TinhTaiTuong item_truoc = DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_down];
             DataTinhTaiTuong.lstTinhTaiTuong[vitrihientai_down] = DataTinhTaiTuong.lstTinhTaiTuong[index_tt];
             DataTinhTaiTuong.lstTinhTaiTuong[index_tt] = item_truoc;
             this.ShowTinhTaiTuong();
@@ -372,8 +368,7 @@ namespace Load
             {
                 vitrihientai_up = vitricuoi;
             }
-            LopVatLieu item_besau = new LopVatLieu();
-            item_besau = lstLopVatLieu[vitrihientai_up];
+            LopVatLieu item_besau = lstLopVatLieu[vitrihientai_up];
             lstLopVatLieu[vitrihientai_up] = lstLopVatLieu[index_tt];
             lstLopVatLieu[index_tt] = item_besau;
             this.ShowLVL();
@@ -392,8 +387,7 @@ namespace Load
             {
                 vitrihientai_down = 0;
             }
-            LopVatLieu item_truoc = new LopVatLieu();
-            item_truoc = lstLopVatLieu[vitrihientai_down];
+            LopVatLieu item_truoc = lstLopVatLieu[vitrihientai_down];
             lstLopVatLieu[vitrihientai_down] = lstLopVatLieu[index_lvl];
             lstLopVatLieu[index_lvl] = item_truoc;
             this.ShowLVL();
@@ -452,8 +446,7 @@ namespace Load
             {
                 vitrihientai_up = vitricuoi;
             }
-            ChieuCaoTuong item_besau = new ChieuCaoTuong();
-            item_besau = lstChieuCaoTuong[vitrihientai_up];
+            ChieuCaoTuong item_besau = lstChieuCaoTuong[vitrihientai_up];
             lstChieuCaoTuong[vitrihientai_up] = lstChieuCaoTuong[index_tt];
             lstChieuCaoTuong[index_tt] = item_besau;
             this.ShowChieuCaoTuong();
@@ -472,8 +465,7 @@ namespace Load
             {
                 vitrihientai_down = 0;
             }
-            ChieuCaoTuong item_truoc = new ChieuCaoTuong();
-            item_truoc = lstChieuCaoTuong[vitrihientai_down];
+            ChieuCaoTuong item_truoc = lstChieuCaoTuong[vitrihientai_down];
             lstChieuCaoTuong[vitrihientai_down] = lstChieuCaoTuong[index_cct];
             lstChieuCaoTuong[index_cct] = item_truoc;
             this.ShowChieuCaoTuong();
