@@ -326,7 +326,7 @@ namespace Load
         {
             FileStream file = new FileStream(path, FileMode.Open, FileAccess.Read);
             BinaryFormatter f = new BinaryFormatter();
-            f.Binder = new LoaiBinder(typeof(T));
+            f.Binder = new LoaiBinder();
             ds = (T)f.Deserialize(file);
             file.Close();
             return ds;
@@ -334,8 +334,6 @@ namespace Load
 
         private sealed class LoaiBinder : SerializationBinder
         {
-            private readonly Type goc;
-            public LoaiBinder(Type goc) { this.goc = goc; }
             public override Type BindToType(string assemblyName, string typeName)
             {
                 Type t = Type.GetType(typeName + ", " + assemblyName);
@@ -351,7 +349,7 @@ namespace Load
                         if (!ChoPhep(g)) return false;
                 Assembly a = t.Assembly;
                 Assembly coSo = typeof(object).Assembly;
-                if (a == typeof(FileFactory).Assembly || (a == goc.Assembly && a != coSo)) return true;
+                if (a == typeof(FileFactory).Assembly) return true;
                 if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(System.ComponentModel.BindingList<>)) return true;
                 if (a != coSo) return false;
                 return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal)
