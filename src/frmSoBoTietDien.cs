@@ -85,8 +85,6 @@ namespace Load
             Hd1tt = (Ldam * 100 / mdam1).LamTronDenSoThapPhanThu_i(1);
             Hd2tt = (Ldam * 100 / mdam2).LamTronDenSoThapPhanThu_i(1);
             
-            Bd1tt = Hdchon * 0.3;
-            Bd2tt = Hdchon * 0.5;
             if (Hdchon <= 22)
                 Hdchon = 22;
             else
@@ -96,6 +94,8 @@ namespace Load
                     Hdchon += 5;
                 }
             }
+            Bd1tt = Hdchon * 0.3;
+            Bd2tt = Hdchon * 0.5;
             if (Bd1tt <= 22)
                 Bdchon = 22;
             else

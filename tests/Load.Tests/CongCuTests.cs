@@ -122,6 +122,10 @@ namespace Load.Tests
             Assert.Equal("176", Tim<TextBox>(frm, "txtBbet").Text);
             Assert.Equal("180", Tim<TextBox>(frm, "txtBbetChon").Text);
             Assert.Equal("OK", Tim<Label>(frm, "lblBet").Text);
+
+            // 7.3 m và 7.4 m đều nâng chiều cao lên 75 cm: bề rộng theo 75 cm
+            Nhap(frm, "txtChieuDaiDam", "7.3", "txtChieuDaiDam", "7.4");
+            Assert.Equal(("75", "22.5 - 37.5", "30"), (Tim<TextBox>(frm, "txtHchon").Text, Tim<TextBox>(frm, "txtBtt").Text, Tim<TextBox>(frm, "txtBchon").Text));
             frm.Close();
         }
 
